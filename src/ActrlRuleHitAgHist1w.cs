@@ -122,74 +122,74 @@ namespace Calranex.Aci
 			}
 
 			w.WriteStartElement(localName);
-			// Every attribute is written only when option has the enum's zero value. With any
+			// Every attribute is written only when option is All. With any
 			// other option, just the bare element and its children are written.
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("childAction", childAction);
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("cnt", XmlConvert.ToString(cnt));
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("dn", dn);
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("egrPktsCum", XmlConvert.ToString(egrPktsCum));
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("egrPktsPer", XmlConvert.ToString(egrPktsPer));
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("egrPktsRate", XmlConvert.ToString(egrPktsRate));
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("egrPktsSpct", XmlConvert.ToString(egrPktsSpct));
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("egrPktsThr", egrPktsThr);
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("egrPktsTr", XmlConvert.ToString(egrPktsTr));
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("index", XmlConvert.ToString(index));
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("ingrPktsCum", XmlConvert.ToString(ingrPktsCum));
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("ingrPktsPer", XmlConvert.ToString(ingrPktsPer));
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("ingrPktsRate", XmlConvert.ToString(ingrPktsRate));
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("ingrPktsSpct", XmlConvert.ToString(ingrPktsSpct));
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("ingrPktsThr", ingrPktsThr);
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("ingrPktsTr", XmlConvert.ToString(ingrPktsTr));
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(lastCollOffset));
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("modTs", modTs);
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("repIntvEnd", repIntvEnd);
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("repIntvStart", repIntvStart);
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				// The same fallback as in loading: an empty rn is written as the part of dn after
 				// the last slash. When both rn and dn are empty, rn is written as it stands.
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
-			if(option == 0) {
+			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
 			}
 			// Children are written inside this element, after all the attributes, because

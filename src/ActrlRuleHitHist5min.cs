@@ -251,119 +251,119 @@ namespace Calranex.Aci
             if ((option != WriteXmlOption.Dirty) || this.IsDirty())
             {
                 w.WriteStartElement(localName);
-                // Every attribute is written only when option is 0; for any other option the
+                // Every attribute is written only when option is All; for any other option the
                 // element carries no attributes of its own and only its children are written.
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("childAction", this.childAction);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("cnt", XmlConvert.ToString(this.cnt));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("dn", this.dn);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("egrPktsAvg", XmlConvert.ToString(this.egrPktsAvg));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("egrPktsCum", XmlConvert.ToString(this.egrPktsCum));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("egrPktsMax", XmlConvert.ToString(this.egrPktsMax));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("egrPktsMin", XmlConvert.ToString(this.egrPktsMin));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("egrPktsPer", XmlConvert.ToString(this.egrPktsPer));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("egrPktsRate", XmlConvert.ToString(this.egrPktsRate));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("egrPktsSpct", XmlConvert.ToString(this.egrPktsSpct));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("egrPktsThr", this.egrPktsThr);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("egrPktsTr", XmlConvert.ToString(this.egrPktsTr));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("index", XmlConvert.ToString(this.index));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("ingrPktsAvg", XmlConvert.ToString(this.ingrPktsAvg));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("ingrPktsCum", XmlConvert.ToString(this.ingrPktsCum));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("ingrPktsMax", XmlConvert.ToString(this.ingrPktsMax));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("ingrPktsMin", XmlConvert.ToString(this.ingrPktsMin));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("ingrPktsPer", XmlConvert.ToString(this.ingrPktsPer));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("ingrPktsRate", XmlConvert.ToString(this.ingrPktsRate));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("ingrPktsSpct", XmlConvert.ToString(this.ingrPktsSpct));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("ingrPktsThr", this.ingrPktsThr);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("ingrPktsTr", XmlConvert.ToString(this.ingrPktsTr));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(this.lastCollOffset));
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("modTs", this.modTs);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("repIntvStart", this.repIntvStart);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     // This applies the same rule as the load: an empty rn is rebuilt from dn on
                     // output, so the written rn never comes out empty when dn is set.
                     w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("status", this.status);
                 }

@@ -248,7 +248,7 @@ namespace Calranex.Aci {
 			w.WriteStartElement(localName);
 			// Read-only attributes such as childAction, lcOwn, modTs, monPolDn and uid are written
 			// only in All mode, never as part of a change.
-			if ((int)option == (int)WriteXmlOption.All) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("childAction",this.childAction);
 			}
 			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & 0x10u) != 0) {
@@ -257,13 +257,13 @@ namespace Calranex.Aci {
 			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & 0x1u) != 0) {
 				w.WriteAttributeString("dn",this.dn);
 			}
-			if ((int)option == (int)WriteXmlOption.All) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("lcOwn",this.lcOwn);
 			}
-			if ((int)option == (int)WriteXmlOption.All) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("modTs",this.modTs);
 			}
-			if ((int)option == (int)WriteXmlOption.All) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("monPolDn",this.monPolDn);
 			}
 			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & 0x20u) != 0) {
@@ -283,7 +283,7 @@ namespace Calranex.Aci {
 			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & 0x4u) != 0) {
 				w.WriteAttributeString("status",this.status);
 			}
-			if ((int)option == (int)WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid",System.Xml.XmlConvert.ToString(this.uid));
 			}
 			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & 0x8u) != 0) {

@@ -245,44 +245,44 @@ namespace Calranex.Aci {
 				return ;
 			}
 			w.WriteStartElement(localName);
-			if ((int)option == (int)WriteXmlOption.All) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("asn",System.Xml.XmlConvert.ToString(this.asn));
 			}
-			if ((int)option == (int)WriteXmlOption.All) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("childAction",this.childAction);
 			}
-			if ((int)option == (int)WriteXmlOption.All) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("descr",this.descr);
 			}
-			if ((int)option == (int)WriteXmlOption.All) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("dn",this.dn);
 			}
-			if ((int)option == (int)WriteXmlOption.All) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("inst",this.inst);
 			}
-			if ((int)option == (int)WriteXmlOption.All) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("lcOwn",this.lcOwn);
 			}
-			if ((int)option == (int)WriteXmlOption.All) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("modTs",this.modTs);
 			}
-			if ((int)option == (int)WriteXmlOption.All) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("name",this.name);
 			}
-			if ((int)option == (int)WriteXmlOption.All) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("proto",this.proto);
 			}
-			if ((int)option == (int)WriteXmlOption.All) {
+			if (option == WriteXmlOption.All) {
 				// An empty rn falls back to the part of dn after the last '/'.
 				w.WriteAttributeString("rn",string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
 			}
-			if ((int)option == (int)WriteXmlOption.All) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("rtMap",this.rtMap);
 			}
-			if ((int)option == (int)WriteXmlOption.All) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("scope",this.scope);
 			}
-			if ((int)option == (int)WriteXmlOption.All) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status",this.status);
 			}
 			this.childWriteXml(w,option);

@@ -928,165 +928,165 @@ namespace Calranex.Aci
 			// children.
 			if (option == WriteXmlOption.Dirty && ! IsDirty()) return;
 			w.WriteStartElement(localName);
-			// Attributes are written only when the option's value is zero. Any other option emits
+			// Attributes are written only when option is All. Any other option emits
 			// just the element and its children.
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("apiVer", this.apiVer);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("childAction", this.childAction);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("ctrlrPKey", this.ctrlrPKey);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("deployIssues", this.deployIssues);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("descr", this.descr);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("dn", this.dn);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("domName", this.domName);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("dvsVersion", this.dvsVersion);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("hostOrIp", this.hostOrIp);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				// XmlConvert writes culture-independent digits, matching the XmlConvert parse used
 				// when loading.
 				w.WriteAttributeString("id", XmlConvert.ToString(this.id));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("inventoryTrigSt", this.inventoryTrigSt);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("key", this.key);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("lastEventId", XmlConvert.ToString(this.lastEventId));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("lastEventTS", XmlConvert.ToString(this.lastEventTS));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("lastInventorySt", this.lastInventorySt);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("lastInventoryTS", this.lastInventoryTS);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("lcOwn", this.lcOwn);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("modTs", this.modTs);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("mode", this.mode);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("model", this.model);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("monPolDn", this.monPolDn);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("name", this.name);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("operSt", this.operSt);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("port", this.port);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("pwd", this.pwd);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("remoteErrMsg", this.remoteErrMsg);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("remoteOperIssues", this.remoteOperIssues);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("rev", this.rev);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				// rn is derived from dn the same way as on read, so output carries an rn even when
 				// only dn was loaded.
 				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && (!string.IsNullOrEmpty(this.dn)))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("rootContName", this.rootContName);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("scope", this.scope);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("ser", this.ser);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("setDeployIssues", this.setDeployIssues);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("setRemoteOperIssues", this.setRemoteOperIssues);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("status", this.status);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("unsetDeployIssues", this.unsetDeployIssues);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("unsetRemoteOperIssues", this.unsetRemoteOperIssues);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("usr", this.usr);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("vendor", this.vendor);
 			}

@@ -233,98 +233,98 @@ public static readonly AciMoMeta Meta = new AciMoMeta("CompRcvdBytes1h", "compRc
         }
 
         w.WriteStartElement(localName);
-        // Attributes are written only when the option's numeric value is 0. Any other option,
+        // Attributes are written only when option is All. Any other option,
         // Dirty included, produces a bare element with children only.
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("childAction", this.childAction);
         }
 
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             // cnt is widened to uint before formatting; the text is the same as for the ushort
             // itself.
             w.WriteAttributeString("cnt", XmlConvert.ToString((uint)this.cnt));
         }
 
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("dn", this.dn);
         }
 
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("lastCollOffset", XmlConvert.ToString((uint)this.lastCollOffset));
         }
 
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("modTs", this.modTs);
         }
 
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
         }
 
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("repIntvStart", this.repIntvStart);
         }
 
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             // When rn is empty but dn is set, the written rn is everything after the last slash in
             // dn, matching how LoadFromXml fills it.
             w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
         }
 
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("status", this.status);
         }
 
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("usageAvg", XmlConvert.ToString((ulong)this.usageAvg));
         }
 
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("usageLast", XmlConvert.ToString((ulong)this.usageLast));
         }
 
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("usageMax", XmlConvert.ToString((ulong)this.usageMax));
         }
 
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("usageMin", XmlConvert.ToString((ulong)this.usageMin));
         }
 
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("usageSpct", XmlConvert.ToString((uint)this.usageSpct));
         }
 
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("usageThr", this.usageThr);
         }
 
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("usageTr", XmlConvert.ToString((long)this.usageTr));
         }
 
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("usageTrBase", XmlConvert.ToString((ulong)this.usageTrBase));
         }
 
-        if ((int)option == 0)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("usageTtl", XmlConvert.ToString((long)this.usageTtl));
         }

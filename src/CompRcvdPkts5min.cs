@@ -232,192 +232,192 @@ namespace Calranex.Aci
 				return;
 			}
 			w.WriteStartElement(localName);
-			// Attributes are emitted only when option has the value 0. Any other option writes
+			// Attributes are emitted only when option is All. Any other option writes
 			// just the bare element and whatever childWriteXml produces.
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("bcastAvg", XmlConvert.ToString(this.bcastAvg));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("bcastBase", XmlConvert.ToString(this.bcastBase));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("bcastCum", XmlConvert.ToString(this.bcastCum));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("bcastLast", XmlConvert.ToString(this.bcastLast));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("bcastMax", XmlConvert.ToString(this.bcastMax));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("bcastMin", XmlConvert.ToString(this.bcastMin));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("bcastPer", XmlConvert.ToString(this.bcastPer));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("bcastRate", XmlConvert.ToString(this.bcastRate));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("bcastSpct", XmlConvert.ToString(this.bcastSpct));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  // XmlWriter writes a null string value as an empty attribute. An unloaded
 				  // threshold therefore appears as bcastThr="" and is not omitted.
 				  w.WriteAttributeString("bcastThr", this.bcastThr);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("bcastTr", XmlConvert.ToString(this.bcastTr));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("bcastTrBase", XmlConvert.ToString(this.bcastTrBase));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("childAction", this.childAction);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("cnt", XmlConvert.ToString(this.cnt));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  // dn and rn come from the base object, not from fields of this class. They are
 				  // written in the same alphabetical order as the other attributes.
 				  w.WriteAttributeString("dn", this.dn);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(this.lastCollOffset));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("mcastAvg", XmlConvert.ToString(this.mcastAvg));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("mcastBase", XmlConvert.ToString(this.mcastBase));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("mcastCum", XmlConvert.ToString(this.mcastCum));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("mcastLast", XmlConvert.ToString(this.mcastLast));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("mcastMax", XmlConvert.ToString(this.mcastMax));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("mcastMin", XmlConvert.ToString(this.mcastMin));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("mcastPer", XmlConvert.ToString(this.mcastPer));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("mcastRate", XmlConvert.ToString(this.mcastRate));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("mcastSpct", XmlConvert.ToString(this.mcastSpct));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("mcastThr", this.mcastThr);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("mcastTr", XmlConvert.ToString(this.mcastTr));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("mcastTrBase", XmlConvert.ToString(this.mcastTrBase));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("modTs", this.modTs);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("repIntvStart", this.repIntvStart);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  // This is the same fallback as the reader's. An empty or null rn is written as
 				  // the last segment of dn, so "a/b/c" gives "c". Otherwise rn is written
 				  // unchanged.
 				  w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("status", this.status);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("totalAvg", XmlConvert.ToString(this.totalAvg));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("totalBase", XmlConvert.ToString(this.totalBase));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("totalCum", XmlConvert.ToString(this.totalCum));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("totalLast", XmlConvert.ToString(this.totalLast));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("totalMax", XmlConvert.ToString(this.totalMax));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("totalMin", XmlConvert.ToString(this.totalMin));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("totalPer", XmlConvert.ToString(this.totalPer));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("totalRate", XmlConvert.ToString(this.totalRate));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("totalSpct", XmlConvert.ToString(this.totalSpct));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("totalThr", this.totalThr);
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("totalTr", XmlConvert.ToString(this.totalTr));
 			}
-			if (option == 0)
+			if (option == WriteXmlOption.All)
 			{
 				  w.WriteAttributeString("totalTrBase", XmlConvert.ToString(this.totalTrBase));
 			}

@@ -427,115 +427,115 @@ namespace Calranex.Aci {
             // Every attribute below is written only when option is exactly All. Rn, Ro, Rw and
             // Dirty write a bare element with just its children, because the comparison is for
             // equality and not a bit test.
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesAvg", XmlConvert.ToString((ulong)this.bytesAvg)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesBase", XmlConvert.ToString((ulong)this.bytesBase)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesCum", XmlConvert.ToString((ulong)this.bytesCum)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesLast", XmlConvert.ToString((ulong)this.bytesLast)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesMax", XmlConvert.ToString((ulong)this.bytesMax)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesMin", XmlConvert.ToString((ulong)this.bytesMin)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesPer", XmlConvert.ToString((ulong)this.bytesPer)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesRate", XmlConvert.ToString((Double)this.bytesRate)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesRateAvg", XmlConvert.ToString((Double)this.bytesRateAvg)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesRateLast", XmlConvert.ToString((Double)this.bytesRateLast)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesRateMax", XmlConvert.ToString((Double)this.bytesRateMax)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesRateMin", XmlConvert.ToString((Double)this.bytesRateMin)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesRateSpct", XmlConvert.ToString((ushort)this.bytesRateSpct)); 
             // The threshold strings, childAction, dn, modTs, the report interval strings and
             // status are passed through without conversion. XmlWriter leaves out an attribute
             // whose value is null, so a field never loaded does not appear in the output.
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesRateThr", this.bytesRateThr); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesRateTr", XmlConvert.ToString((Double)this.bytesRateTr)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesRateTrBase", XmlConvert.ToString((Double)this.bytesRateTrBase)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesRateTtl", XmlConvert.ToString((Double)this.bytesRateTtl)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesSpct", XmlConvert.ToString((ushort)this.bytesSpct)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesThr", this.bytesThr); 
             // bytesTr is signed, unlike the other byte counters, so it can hold a negative trend
             // value. It is written and read as Int64.
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesTr", XmlConvert.ToString((Int64)this.bytesTr)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("bytesTrBase", XmlConvert.ToString((ulong)this.bytesTrBase)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("childAction", this.childAction); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("cnt", XmlConvert.ToString((ushort)this.cnt)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("dn", this.dn); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("lastCollOffset", XmlConvert.ToString((uint)this.lastCollOffset)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("modTs", this.modTs); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsAvg", XmlConvert.ToString((ulong)this.pktsAvg)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsBase", XmlConvert.ToString((ulong)this.pktsBase)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsCum", XmlConvert.ToString((ulong)this.pktsCum)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsLast", XmlConvert.ToString((ulong)this.pktsLast)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsMax", XmlConvert.ToString((ulong)this.pktsMax)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsMin", XmlConvert.ToString((ulong)this.pktsMin)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsPer", XmlConvert.ToString((ulong)this.pktsPer)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsRate", XmlConvert.ToString((Double)this.pktsRate)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsRateAvg", XmlConvert.ToString((Double)this.pktsRateAvg)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsRateLast", XmlConvert.ToString((Double)this.pktsRateLast)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsRateMax", XmlConvert.ToString((Double)this.pktsRateMax)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsRateMin", XmlConvert.ToString((Double)this.pktsRateMin)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsRateSpct", XmlConvert.ToString((ushort)this.pktsRateSpct)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsRateThr", this.pktsRateThr); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsRateTr", XmlConvert.ToString((Double)this.pktsRateTr)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsRateTrBase", XmlConvert.ToString((Double)this.pktsRateTrBase)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsRateTtl", XmlConvert.ToString((Double)this.pktsRateTtl)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsSpct", XmlConvert.ToString((ushort)this.pktsSpct)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsThr", this.pktsThr); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsTr", XmlConvert.ToString((Int64)this.pktsTr)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("pktsTrBase", XmlConvert.ToString((ulong)this.pktsTrBase)); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("repIntvEnd", this.repIntvEnd); 
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("repIntvStart", this.repIntvStart); 
             // When rn is null or empty but dn is set, rn is taken as the text after the last slash
             // of dn. For example, a dn of "a/b/c" gives "c". When both are empty, rn is written as
             // it stands.
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
-            if((int) option == (int) WriteXmlOption.All)
+            if(option == WriteXmlOption.All)
                 w.WriteAttributeString("status", this.status); 
             // Children are written inside this element, before it closes, and they get the same
             // option, so a Dirty write filters the whole subtree.

@@ -86,9 +86,9 @@ if(option == WriteXmlOption.Dirty && !IsDirty())
 return;
 			w.WriteStartElement(localName);
 			#region Normal
-			// Option 0 writes the full read-only state; other options leave these controller-owned
+			// All writes the full read-only state; other options leave these controller-owned
 			// attributes out of the request.
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("childAction", System.Convert.ToString(childAction));
 			}
@@ -98,23 +98,23 @@ if(option != WriteXmlOption.Dirty || ((dirtyMask0 & (1u << 0)) !=0))
 {
 w.WriteAttributeString("dn", System.Convert.ToString(dn));
 }
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("forceResolve", System.Convert.ToString(forceResolve));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("lcOwn", System.Convert.ToString(lcOwn));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("modTs", System.Convert.ToString(modTs));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("monPolDn", System.Convert.ToString(monPolDn));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("rType", System.Convert.ToString(rType));
 			}
@@ -129,11 +129,11 @@ rnS = System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](
 }
 w.WriteAttributeString("rn", System.Convert.ToString(rnS));
 }
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("state", System.Convert.ToString(state));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("stateQual", System.Convert.ToString(stateQual));
 			}
@@ -141,23 +141,23 @@ if(option != WriteXmlOption.Dirty || ((dirtyMask0 & (1u << 2)) !=0))
 {
 w.WriteAttributeString("status", System.Convert.ToString(status));
 }
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("tCl", System.Convert.ToString(tCl));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("tContextDn", System.Convert.ToString(tContextDn));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("tDn", System.Convert.ToString(tDn));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("tRn", System.Convert.ToString(tRn));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("tType", System.Convert.ToString(tType));
 			}
@@ -167,7 +167,7 @@ if(option != WriteXmlOption.Dirty || ((dirtyMask0 & (1u << 4)) !=0))
 {
 w.WriteAttributeString("tnDatetimeNtpAuthKeyId", System.Convert.ToString(tnDatetimeNtpAuthKeyId));
 }
-			if((option == 0) && !xtraProperty.ContainsKey("Uid"))
+			if((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
 			}

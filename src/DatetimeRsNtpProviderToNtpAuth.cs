@@ -74,33 +74,33 @@ if(option == WriteXmlOption.Dirty && !IsDirty())
 return;
 			w.WriteStartElement(localName);
 			#region Normal
-			// Every attribute here, dn, rn and status included, is written only with option 0, so
+			// Every attribute here, dn, rn and status included, is written only with All, so
 			// other options send the element without attributes.
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("childAction", System.Convert.ToString(childAction));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("dn", System.Convert.ToString(dn));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("forceResolve", System.Convert.ToString(forceResolve));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("lcOwn", System.Convert.ToString(lcOwn));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("modTs", System.Convert.ToString(modTs));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("rType", System.Convert.ToString(rType));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				// Falls back to the last path segment of dn when rn is unset, as in the key
 				// relation.
@@ -111,27 +111,27 @@ return;
 				}
 				w.WriteAttributeString("rn", System.Convert.ToString(rnS));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("state", System.Convert.ToString(state));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("stateQual", System.Convert.ToString(stateQual));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("status", System.Convert.ToString(status));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("tCl", System.Convert.ToString(tCl));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("tDn", System.Convert.ToString(tDn));
 			}
-			if((option == 0))
+			if((option == WriteXmlOption.All))
 			{
 				w.WriteAttributeString("tType", System.Convert.ToString(tType));
 			}

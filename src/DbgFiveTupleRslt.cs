@@ -238,101 +238,101 @@ namespace Calranex.Aci
               w.WriteStartElement(localName);
             // Attributes are written only for WriteXmlOption.All. Any other option that gets past
             // the dirty check writes just the element and its children.
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("childAction", this.@childAction);
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("dn", this.@dn);
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("dropP", System.Xml.XmlConvert.ToString(this.@dropP));
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("exssP", System.Xml.XmlConvert.ToString(this.@exssP));
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("filtEnt", this.@filtEnt);
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("lcOwn", this.@lcOwn);
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("modTs", this.@modTs);
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("monPolDn", this.@monPolDn);
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("percentDropP", System.Xml.XmlConvert.ToString(this.@percentDropP));
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("percentExssP", System.Xml.XmlConvert.ToString(this.@percentExssP));
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("percentTotDropP", System.Xml.XmlConvert.ToString(this.@percentTotDropP));
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("percentTotExssP", System.Xml.XmlConvert.ToString(this.@percentTotExssP));
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   // This uses the same fallback as loading: an empty rn is written as the last
                   // segment of dn. Only when both are empty is the empty rn written as is.
                   w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.@rn) && !String.IsNullOrEmpty(this.@dn)) ? Regex.Replace(this.@dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.@rn);
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("rxP", System.Xml.XmlConvert.ToString(this.@rxP));
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("seqNo", System.Xml.XmlConvert.ToString(this.@seqNo));
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("status", this.@status);
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("suspect", this.@suspect);
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("totDropP", System.Xml.XmlConvert.ToString(this.@totDropP));
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("totExssP", System.Xml.XmlConvert.ToString(this.@totExssP));
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("totRxP", System.Xml.XmlConvert.ToString(this.@totRxP));
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("totTxP", System.Xml.XmlConvert.ToString(this.@totTxP));
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("ts", this.@ts);
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("txP", System.Xml.XmlConvert.ToString(this.@txP));
             }
-            if ((int)option == (int)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                   w.WriteAttributeString("userName", this.@userName);
             }

@@ -335,195 +335,195 @@ namespace Calranex.Aci
                         return;
                     }
                     w.WriteStartElement(localName);
-                    // option == 0 is taken to mean the All setting. Every attribute is written
+                    // All is the full write. Every attribute is written
                     // only in that case, so with any other option the element is written without
                     // attributes and only its children follow.
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("bytesAvg", XmlConvert.ToString(this.bytesAvg));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("bytesCum", XmlConvert.ToString(this.bytesCum));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("bytesMax", XmlConvert.ToString(this.bytesMax));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("bytesMin", XmlConvert.ToString(this.bytesMin));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("bytesPer", XmlConvert.ToString(this.bytesPer));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("bytesRate", XmlConvert.ToString(this.bytesRate));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("bytesRateAvg", XmlConvert.ToString(this.bytesRateAvg));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("bytesRateMax", XmlConvert.ToString(this.bytesRateMax));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("bytesRateMin", XmlConvert.ToString(this.bytesRateMin));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("bytesRateSpct", XmlConvert.ToString(this.bytesRateSpct));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						// String fields are written as they stand. A field that was never loaded
 						// stays null, and the writer is left to handle the null value.
 						w.WriteAttributeString("bytesRateThr", this.bytesRateThr);
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("bytesRateTr", XmlConvert.ToString(this.bytesRateTr));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("bytesSpct", XmlConvert.ToString(this.bytesSpct));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("bytesThr", this.bytesThr);
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("bytesTr", XmlConvert.ToString(this.bytesTr));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("childAction", this.childAction);
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("cnt", XmlConvert.ToString(this.cnt));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("dn", this.dn);
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("index", XmlConvert.ToString(this.index));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(this.lastCollOffset));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("modTs", this.modTs);
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("pktsAvg", XmlConvert.ToString(this.pktsAvg));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("pktsCum", XmlConvert.ToString(this.pktsCum));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("pktsMax", XmlConvert.ToString(this.pktsMax));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("pktsMin", XmlConvert.ToString(this.pktsMin));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("pktsPer", XmlConvert.ToString(this.pktsPer));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("pktsRate", XmlConvert.ToString(this.pktsRate));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("pktsRateAvg", XmlConvert.ToString(this.pktsRateAvg));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("pktsRateMax", XmlConvert.ToString(this.pktsRateMax));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("pktsRateMin", XmlConvert.ToString(this.pktsRateMin));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("pktsRateSpct", XmlConvert.ToString(this.pktsRateSpct));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("pktsRateThr", this.pktsRateThr);
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("pktsRateTr", XmlConvert.ToString(this.pktsRateTr));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("pktsSpct", XmlConvert.ToString(this.pktsSpct));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("pktsThr", this.pktsThr);
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("pktsTr", XmlConvert.ToString(this.pktsTr));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("repIntvStart", this.repIntvStart);
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						// The same derivation as in LoadFromXml is used here, so a loaded object
 						// whose rn was never set still writes an rn matching the last segment of
 						// its dn. A non-empty rn is always written unchanged.
 						w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("status", this.status);
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("utilAvg", XmlConvert.ToString(this.utilAvg));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("utilMax", XmlConvert.ToString(this.utilMax));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("utilMin", XmlConvert.ToString(this.utilMin));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("utilSpct", XmlConvert.ToString(this.utilSpct));
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("utilThr", this.utilThr);
                     }
-                    if (option == 0)
+                    if (option == WriteXmlOption.All)
                     {
 						w.WriteAttributeString("utilTr", XmlConvert.ToString(this.utilTr));
                     }

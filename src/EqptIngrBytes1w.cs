@@ -1126,274 +1126,274 @@ namespace Calranex.Aci
             // The element name comes from the caller. The one-argument overload passes
             // "eqptIngrBytes1w", which matches the XML name in Meta.
             w.WriteStartElement(localName);
-            // Attributes are written only when option has the underlying value 0. For every other
+            // Attributes are written only when option is All. For every other
             // option only the element and its children are emitted, so a dirty write carries no
             // attribute values from this class.
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		// With XmlWriter, a null value is written as an empty attribute. An unset
             		// childAction therefore appears as childAction="" rather than being left out.
             		w.WriteAttributeString("childAction", childAction);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		// Numbers go through XmlConvert, so output uses the invariant culture and
             		// reads back with the XmlConvert calls in LoadFromXml.
             		w.WriteAttributeString("cnt", XmlConvert.ToString((cnt)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("dn", dn);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("floodAvg", XmlConvert.ToString((floodAvg)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("floodBase", XmlConvert.ToString((floodBase)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("floodCum", XmlConvert.ToString((floodCum)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("floodLast", XmlConvert.ToString((floodLast)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("floodMax", XmlConvert.ToString((floodMax)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("floodMin", XmlConvert.ToString((floodMin)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("floodPer", XmlConvert.ToString((floodPer)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		// XmlConvert writes doubles in round-trip form, with infinity and NaN as
             		// "INF", "-INF" and "NaN". LoadFromXml accepts these forms back.
             		w.WriteAttributeString("floodRate", XmlConvert.ToString((floodRate)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("floodSpct", XmlConvert.ToString((floodSpct)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		// Threshold strings are written unchanged. A null field gives an empty
             		// attribute, which the FloodThrMeta pattern also matches because both of its
             		// parts may be absent.
             		w.WriteAttributeString("floodThr", floodThr);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("floodTr", XmlConvert.ToString((floodTr)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("floodTrBase", XmlConvert.ToString((floodTrBase)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("lastCollOffset", XmlConvert.ToString((lastCollOffset)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		// modTs is written exactly as loaded, including the constants "never" or
             		// "defaultValue".
             		w.WriteAttributeString("modTs", modTs);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastAvg", XmlConvert.ToString((multicastAvg)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastBase", XmlConvert.ToString((multicastBase)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastCum", XmlConvert.ToString((multicastCum)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastLast", XmlConvert.ToString((multicastLast)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastMax", XmlConvert.ToString((multicastMax)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastMin", XmlConvert.ToString((multicastMin)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastPer", XmlConvert.ToString((multicastPer)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastRate", XmlConvert.ToString((multicastRate)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastRateAvg", XmlConvert.ToString((multicastRateAvg)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastRateLast", XmlConvert.ToString((multicastRateLast)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastRateMax", XmlConvert.ToString((multicastRateMax)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastRateMin", XmlConvert.ToString((multicastRateMin)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastRateSpct", XmlConvert.ToString((multicastRateSpct)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastRateThr", multicastRateThr);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastRateTr", XmlConvert.ToString((multicastRateTr)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastRateTrBase", XmlConvert.ToString((multicastRateTrBase)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastRateTtl", XmlConvert.ToString((multicastRateTtl)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastSpct", XmlConvert.ToString((multicastSpct)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastThr", multicastThr);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastTr", XmlConvert.ToString((multicastTr)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("multicastTrBase", XmlConvert.ToString((multicastTrBase)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("repIntvEnd", repIntvEnd);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("repIntvStart", repIntvStart);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		// The same fallback as on load applies here. With an empty rn and dn "a/b/c",
             		// the attribute is written as rn="c", while the rn field itself is left
             		// unchanged.
             		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             } 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		// status is the one writable property. It is written with the rest and carries
             		// any value, or none, that was set on this object.
             		w.WriteAttributeString("status", status);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastAvg", XmlConvert.ToString((unicastAvg)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastBase", XmlConvert.ToString((unicastBase)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastCum", XmlConvert.ToString((unicastCum)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastLast", XmlConvert.ToString((unicastLast)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastMax", XmlConvert.ToString((unicastMax)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastMin", XmlConvert.ToString((unicastMin)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastPer", XmlConvert.ToString((unicastPer)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastRate", XmlConvert.ToString((unicastRate)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastRateAvg", XmlConvert.ToString((unicastRateAvg)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastRateLast", XmlConvert.ToString((unicastRateLast)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastRateMax", XmlConvert.ToString((unicastRateMax)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastRateMin", XmlConvert.ToString((unicastRateMin)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastRateSpct", XmlConvert.ToString((unicastRateSpct)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastRateThr", unicastRateThr);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastRateTr", XmlConvert.ToString((unicastRateTr)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastRateTrBase", XmlConvert.ToString((unicastRateTrBase)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastRateTtl", XmlConvert.ToString((unicastRateTtl)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastSpct", XmlConvert.ToString((unicastSpct)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastThr", unicastThr);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastTr", XmlConvert.ToString((unicastTr)));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
             		w.WriteAttributeString("unicastTrBase", XmlConvert.ToString((unicastTrBase)));
             }

@@ -229,120 +229,120 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.Dirty && !this.IsDirty()) return;
 
             w.WriteStartElement(localName);
-            // Every attribute is written only when the option's numeric value is 0, so any other
+            // Every attribute is written only when option is All, so any other
             // option writes the bare element and its children.
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("cnt", System.Xml.XmlConvert.ToString(cnt));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("dn", dn);
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("index", System.Xml.XmlConvert.ToString(index));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("lastCollOffset", System.Xml.XmlConvert.ToString(lastCollOffset));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("modTs", modTs);
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("repIntvEnd", repIntvEnd);
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("repIntvStart", repIntvStart);
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 // When rn was never set, it is derived from dn by removing everything up to and
                 // including the last slash, for example "a/b/HDeqptIngrUnkBytes5min-3" becomes
                 // "HDeqptIngrUnkBytes5min-3".
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unclassifiedAvg", System.Xml.XmlConvert.ToString(unclassifiedAvg));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unclassifiedCum", System.Xml.XmlConvert.ToString(unclassifiedCum));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unclassifiedMax", System.Xml.XmlConvert.ToString(unclassifiedMax));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unclassifiedMin", System.Xml.XmlConvert.ToString(unclassifiedMin));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unclassifiedPer", System.Xml.XmlConvert.ToString(unclassifiedPer));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unclassifiedRate", System.Xml.XmlConvert.ToString(unclassifiedRate));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unclassifiedSpct", System.Xml.XmlConvert.ToString(unclassifiedSpct));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unclassifiedThr", unclassifiedThr);
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unclassifiedTr", System.Xml.XmlConvert.ToString(unclassifiedTr));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unicastAvg", System.Xml.XmlConvert.ToString(unicastAvg));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unicastCum", System.Xml.XmlConvert.ToString(unicastCum));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unicastMax", System.Xml.XmlConvert.ToString(unicastMax));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unicastMin", System.Xml.XmlConvert.ToString(unicastMin));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unicastPer", System.Xml.XmlConvert.ToString(unicastPer));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unicastRate", System.Xml.XmlConvert.ToString(unicastRate));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unicastSpct", System.Xml.XmlConvert.ToString(unicastSpct));
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unicastThr", unicastThr);
             }
-            if ((uint)option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("unicastTr", System.Xml.XmlConvert.ToString(unicastTr));
             }

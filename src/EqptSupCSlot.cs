@@ -104,7 +104,7 @@ namespace Calranex.Aci {
         }
     
         /// <summary>
-        /// Attributes are written only when option equals the zero value of WriteXmlOption. Any
+        /// Attributes are written only when option is WriteXmlOption.All. Any
         /// other option writes just the element and its children. With the Dirty option, an object
         /// that is not dirty writes nothing at all, not even an empty element.
         /// </summary>
@@ -113,45 +113,45 @@ namespace Calranex.Aci {
                 return;
             }
             w.WriteStartElement(localName);
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("cardOperSt", cardOperSt);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("childAction", childAction);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("descr", descr);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("dn", dn);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("id", System.Xml.XmlConvert.ToString(id));
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("loc", loc);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("modTs", modTs);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("monPolDn", monPolDn);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("operSt", operSt);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("physId", System.Xml.XmlConvert.ToString(physId));
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 // When rn is empty, it is rebuilt from dn by dropping everything up to the last
                 // slash. For example, dn "sys/ch/supslot-3" gives rn "supslot-3".
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", status);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("type", type);
             }
             // Children go inside this element, so they must be written before the end tag is

@@ -172,7 +172,7 @@ namespace Calranex.Aci {
         }
     
         /// <summary>
-        /// Attributes are written only for the zero value of WriteXmlOption. The Dirty option skips
+        /// Attributes are written only for WriteXmlOption.All. The Dirty option skips
         /// the whole element when nothing is dirty. Other options write only the element and its
         /// children.
         /// </summary>
@@ -181,76 +181,76 @@ namespace Calranex.Aci {
                 return;
             }
             w.WriteStartElement(localName);
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("childAction", childAction);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("descr", descr);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("dn", dn);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("hwVer", hwVer);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("id", System.Xml.XmlConvert.ToString(id));
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("macB", macB);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 // macL is a 16-bit unsigned value, so it is written in the range 0 to 65535.
                 w.WriteAttributeString("macL", System.Xml.XmlConvert.ToString(macL));
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("mfgTm", mfgTm);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("modTs", modTs);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("model", model);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("monPolDn", monPolDn);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("numP", numP);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("operSt", operSt);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("pwrSt", pwrSt);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("rdSt", rdSt);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("rev", rev);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 // An empty rn is rebuilt from dn. For example, "topology/pod-1/node-101/sys/ch/sc"
                 // gives "sc".
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("ser", ser);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", status);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("swCId", System.Xml.XmlConvert.ToString(swCId));
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("type", type);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("upTs", upTs);
             }
-            if ((option == 0)) {
+            if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("vendor", vendor);
             }
             // Children must be written before the end tag.

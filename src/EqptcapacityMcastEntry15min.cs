@@ -156,80 +156,80 @@ namespace Calranex.Aci
             // element.
             if (option == WriteXmlOption.Dirty && !IsDirty()) return;
             w.WriteStartElement(localName);
-            // Every attribute is written only for option value 0, so any other option gives a bare
+            // Every attribute is written only for All, so any other option gives a bare
             // element holding only children. A null string field makes WriteAttributeString write
             // an empty attribute.
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("childAction", childAction);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("cnt", XmlConvert.ToString(cnt));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("dn", dn);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(lastCollOffset));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("modTs", modTs);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("normalizedAvg", XmlConvert.ToString(normalizedAvg));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("normalizedLast", XmlConvert.ToString(normalizedLast));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("normalizedMax", XmlConvert.ToString(normalizedMax));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("normalizedMin", XmlConvert.ToString(normalizedMin));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("normalizedSpct", XmlConvert.ToString(normalizedSpct));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("normalizedThr", normalizedThr);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("normalizedTr", XmlConvert.ToString(normalizedTr));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("normalizedTrBase", XmlConvert.ToString(normalizedTrBase));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("normalizedTtl", XmlConvert.ToString(normalizedTtl));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("repIntvEnd", repIntvEnd);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("repIntvStart", repIntvStart);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 // This uses the same rule as the loader: with no rn but a known dn, the last path
                 // segment of dn is written as the relative name.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("status", status);
             }

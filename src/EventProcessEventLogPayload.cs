@@ -332,57 +332,57 @@ namespace Calranex.Aci
                 return;
             }
             w.WriteStartElement(localName);
-            // Attributes are written only for option 0. Any other option still writes the element
+            // Attributes are written only for All. Any other option still writes the element
             // and its children, but with no attributes.
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("childAction", childAction);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("deliveryDn", deliveryDn);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("dn", dn);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("lcOwn", lcOwn);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("modTs", modTs);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("monPolDn", monPolDn);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("name", name);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 // When rn is empty and dn is not, the written rn is the last path segment of dn,
                 // the same rule used when reading.
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 // XmlConvert writes numbers in culture-invariant form, which keeps them readable
                 // by the XmlConvert.ToByte and ToUInt64 calls used on load.
                 w.WriteAttributeString("shardId", XmlConvert.ToString(shardId));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("status", status);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("timestamp", XmlConvert.ToString(timestamp));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("type", type);
             }

@@ -353,85 +353,85 @@ namespace Calranex.Aci
 
             w.WriteStartElement(localName);
 
-            // Every attribute is written only when the option's numeric value is 0, which is
-            // WriteXmlOption.All by default. For any other option, such as Dirty, only the start
+            // Every attribute is written only when option is
+            // WriteXmlOption.All. For any other option, such as Dirty, only the start
             // and end tags and any children are written, with no attributes.
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("childAction", childAction);
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("data", data);
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("descr", descr);
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("dn", dn);
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("endTs", endTs);
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("fail", XmlConvert.ToString(fail));
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("id", id);
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("invErrCode", invErrCode);
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("invErrDescr", invErrDescr);
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("invRslt", invRslt);
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("lcOwn", lcOwn);
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("modTs", modTs);
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("oDn", oDn);
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("operSt", operSt);
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("originMinority", originMinority);
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 // If rn is empty but dn is set, the rn written here is the last segment of dn.
                 // Everything up to and including the final '/' is stripped, so
@@ -442,27 +442,27 @@ namespace Calranex.Aci
                     : rn);
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("runId", XmlConvert.ToString(runId));
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("startTs", startTs);
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("status", status);
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("try", XmlConvert.ToString(@try));
             }
 
-            if ((uint)option <= 0U)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("ts", ts);
             }

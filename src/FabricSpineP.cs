@@ -202,9 +202,9 @@ namespace Calranex.Aci {
             }
             w.WriteStartElement(localName);
 
-            // Option 0 is compared as a number; the read-only attributes childAction, lcOwn,
-            // modTs, monPolDn and uid are written only in that mode, never in a Dirty write.
-            if (option == 0) {
+            // The read-only attributes childAction, lcOwn,
+            // modTs, monPolDn and uid are written only with All, never in a Dirty write.
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("childAction", this.childAction);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DESCR) !=0) {
@@ -213,13 +213,13 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)1u) !=0) {
                 w.WriteAttributeString("dn", this.dn);
             }   
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("lcOwn", this.lcOwn);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("modTs", this.modTs);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("monPolDn", this.monPolDn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) !=0) {
@@ -239,7 +239,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)4u) !=0) {
                 w.WriteAttributeString("status", this.status);
             }            
-            if (option == 0 && !xtraProperty.ContainsKey("Uid")) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }                
             // Attributes not known to this class are written back with a lower-case first letter,

@@ -221,8 +221,8 @@ namespace Calranex.Aci {
             }
             w.WriteStartElement(localName);
 
-            // Option 0 is compared by value; only that mode writes the read-only attributes.
-            if (option == 0) {
+            // Only All writes the read-only attributes.
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("childAction", this.childAction);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DESCR) !=0) {
@@ -231,13 +231,13 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)1u) !=0) {
                 w.WriteAttributeString("dn", this.dn);
             }   
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("lcOwn", this.lcOwn);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("modTs", this.modTs);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("monPolDn", this.monPolDn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) !=0) {
@@ -261,7 +261,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TYPE) !=0) {
                 w.WriteAttributeString("type", this.type);
             }            
-            if (option == 0 && !xtraProperty.ContainsKey("Uid")) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }                
             // Unknown attributes go back out with a lower-case first letter, undoing the

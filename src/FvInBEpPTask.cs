@@ -287,34 +287,34 @@ namespace Calranex.Aci{
             // children are skipped too.
             if(option == WriteXmlOption.Dirty && !IsDirty()) return;
             w.WriteStartElement(localName);
-            // Each attribute is written only when the option's numeric value is 0. Any other
+            // Each attribute is written only when option is All. Any other
             // option emits just the bare element and its children.
-            if((int)option == 0) w.WriteAttributeString("childAction", childAction);
-            if((int)option == 0) w.WriteAttributeString("data", data);
-            if((int)option == 0) w.WriteAttributeString("descr", descr);
-            if((int)option == 0) w.WriteAttributeString("dn", dn);
-            if((int)option == 0) w.WriteAttributeString("endTs", endTs);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("data", data);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("descr", descr);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("endTs", endTs);
             // XmlConvert writes numbers without culture formatting, so LoadFromXml can read them
             // back with XmlConvert.ToUInt32.
-            if((int)option == 0) w.WriteAttributeString("fail", System.Xml.XmlConvert.ToString(fail));
-            if((int)option == 0) w.WriteAttributeString("id", id);
-            if((int)option == 0) w.WriteAttributeString("invErrCode", invErrCode);
-            if((int)option == 0) w.WriteAttributeString("invErrDescr", invErrDescr);
-            if((int)option == 0) w.WriteAttributeString("invRslt", invRslt);
-            if((int)option == 0) w.WriteAttributeString("lcOwn", lcOwn);
-            if((int)option == 0) w.WriteAttributeString("modTs", modTs);
-            if((int)option == 0) w.WriteAttributeString("oDn", oDn);
-            if((int)option == 0) w.WriteAttributeString("operSt", operSt);
-            if((int)option == 0) w.WriteAttributeString("originMinority", originMinority);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("fail", System.Xml.XmlConvert.ToString(fail));
+            if(option == WriteXmlOption.All) w.WriteAttributeString("id", id);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("invErrCode", invErrCode);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("invErrDescr", invErrDescr);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("invRslt", invRslt);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("oDn", oDn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("operSt", operSt);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("originMinority", originMinority);
             // With no rn set, the rn is the last dn segment. The pattern strips everything up to
             // the final slash, so "a/b/fvInBEpPTask-x" gives "fvInBEpPTask-x". A dn without a
             // slash is returned whole.
-            if((int)option == 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
-            if((int)option == 0) w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString(runId));
-            if((int)option == 0) w.WriteAttributeString("startTs", startTs);
-            if((int)option == 0) w.WriteAttributeString("status", status);
-            if((int)option == 0) w.WriteAttributeString("try", System.Xml.XmlConvert.ToString(@try));
-            if((int)option == 0) w.WriteAttributeString("ts", ts);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString(runId));
+            if(option == WriteXmlOption.All) w.WriteAttributeString("startTs", startTs);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("try", System.Xml.XmlConvert.ToString(@try));
+            if(option == WriteXmlOption.All) w.WriteAttributeString("ts", ts);
             // Children are written inside this element, after all attributes, so the end tag must
             // follow them.
             childWriteXml(w, option);

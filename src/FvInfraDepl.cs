@@ -116,17 +116,17 @@ namespace Calranex.Aci{
             // A clean object in dirty mode writes no element and no children.
             if(option == WriteXmlOption.Dirty && !IsDirty()) return;
             w.WriteStartElement(localName);
-            // Attributes are written only when the option's numeric value is 0. Any other option
+            // Attributes are written only when option is All. Any other option
             // emits the bare element and its children.
-            if((int)option == 0) w.WriteAttributeString("childAction", childAction);
-            if((int)option == 0) w.WriteAttributeString("dn", dn);
-            if((int)option == 0) w.WriteAttributeString("lcOwn", lcOwn);
-            if((int)option == 0) w.WriteAttributeString("modTs", modTs);
-            if((int)option == 0) w.WriteAttributeString("name", name);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("name", name);
             // An empty rn falls back to the text after the last slash of dn. For example,
             // "uni/infradepl" gives "infradepl".
-            if((int)option == 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
-            if((int)option == 0) w.WriteAttributeString("status", status);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             childWriteXml(w, option);
             w.WriteEndElement();
         }

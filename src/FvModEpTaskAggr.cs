@@ -92,18 +92,18 @@ namespace Calranex.Aci {
             // children.
             if(option == WriteXmlOption.Dirty && !IsDirty()) return;
             w.WriteStartElement(localName);
-            // Attributes are written only when option is the enum's zero value; any other option
+            // Attributes are written only when option is All; any other option
             // yields a bare element that still carries its children.
-            if((int)option == 0) w.WriteAttributeString("aggrDn", aggrDn);
-            if((int)option == 0) w.WriteAttributeString("childAction", childAction);
-            if((int)option == 0) w.WriteAttributeString("dn", dn);
-            if((int)option == 0) w.WriteAttributeString("epCount", epCount);
-            if((int)option == 0) w.WriteAttributeString("lcOwn", lcOwn);
-            if((int)option == 0) w.WriteAttributeString("modTs", modTs);
-            if((int)option == 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
-            if((int)option == 0) w.WriteAttributeString("status", status);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("aggrDn", aggrDn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("epCount", epCount);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             // txId is a value type, so it is written even when never loaded and then shows as "0".
-            if((int)option == 0) w.WriteAttributeString("txId", XmlConvert.ToString(txId));
+            if(option == WriteXmlOption.All) w.WriteAttributeString("txId", XmlConvert.ToString(txId));
             childWriteXml(w, option);
             w.WriteEndElement();
         }

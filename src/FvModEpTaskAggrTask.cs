@@ -177,32 +177,32 @@ namespace Calranex.Aci {
             // with it.
             if(option == WriteXmlOption.Dirty && !IsDirty()) return;
             w.WriteStartElement(localName);
-            if((int)option == 0) w.WriteAttributeString("childAction", childAction);
-            if((int)option == 0) w.WriteAttributeString("data", data);
-            if((int)option == 0) w.WriteAttributeString("descr", descr);
-            if((int)option == 0) w.WriteAttributeString("dn", dn);
-            if((int)option == 0) w.WriteAttributeString("endTs", endTs);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("data", data);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("descr", descr);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("endTs", endTs);
             // Fail, runId and try are value types, so they are always written, as "0" when never
             // loaded; the string fields, by contrast, can be null.
-            if((int)option == 0) w.WriteAttributeString("fail", XmlConvert.ToString(fail));
-            if((int)option == 0) w.WriteAttributeString("id", id);
-            if((int)option == 0) w.WriteAttributeString("invErrCode", invErrCode);
-            if((int)option == 0) w.WriteAttributeString("invErrDescr", invErrDescr);
-            if((int)option == 0) w.WriteAttributeString("invRslt", invRslt);
-            if((int)option == 0) w.WriteAttributeString("lcOwn", lcOwn);
-            if((int)option == 0) w.WriteAttributeString("modTs", modTs);
-            if((int)option == 0) w.WriteAttributeString("oDn", oDn);
-            if((int)option == 0) w.WriteAttributeString("operSt", operSt);
-            if((int)option == 0) w.WriteAttributeString("originMinority", originMinority);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("fail", XmlConvert.ToString(fail));
+            if(option == WriteXmlOption.All) w.WriteAttributeString("id", id);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("invErrCode", invErrCode);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("invErrDescr", invErrDescr);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("invRslt", invRslt);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("oDn", oDn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("operSt", operSt);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("originMinority", originMinority);
             // When rn is empty it is taken from the last path segment of dn, e.g.
             // "a/b/fvModEpTaskAggrTask-UpdateEpAggr" gives "fvModEpTaskAggrTask-UpdateEpAggr".
-            if((int)option == 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
-            if((int)option == 0) w.WriteAttributeString("runId", XmlConvert.ToString(runId));
-            if((int)option == 0) w.WriteAttributeString("startTs", startTs);
-            if((int)option == 0) w.WriteAttributeString("status", status);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("runId", XmlConvert.ToString(runId));
+            if(option == WriteXmlOption.All) w.WriteAttributeString("startTs", startTs);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             // A Byte, so the retry count written here can only range from 0 to 255.
-            if((int)option == 0) w.WriteAttributeString("try", XmlConvert.ToString(@try));
-            if((int)option == 0) w.WriteAttributeString("ts", ts);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("try", XmlConvert.ToString(@try));
+            if(option == WriteXmlOption.All) w.WriteAttributeString("ts", ts);
             childWriteXml(w, option);
             w.WriteEndElement();
         }

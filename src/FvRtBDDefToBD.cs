@@ -86,32 +86,32 @@ public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXml
         return; 
     }
     w.WriteStartElement(localName);
-	// Attributes are written only when option is the enum's zero value. Any other option writes
+	// Attributes are written only when option is All. Any other option writes
 	// the bare element and its children.
-	if (option == 0) {
+	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("childAction", this.childAction);
 	}
-	if (option == 0) {
+	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("dn", this.dn);
 	}
-	if (option == 0) {
+	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("lcOwn", this.lcOwn);
 	}
-	if (option == 0) {
+	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("modTs", this.modTs);
 	}
-	if (option == 0) {
+	if (option == WriteXmlOption.All) {
         // If rn is empty but dn is known, rn falls back to the last dn segment. For example, dn
         // "a/b/c" gives "c".
         w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) || String.IsNullOrEmpty(dn) ? rn : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
     }
-	if (option == 0) {
+	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("status", status);
 	}
-	if (option == 0) {
+	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("tCl", this.tCl);
 	}
-	if (option == 0) {
+	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("tDn", this.tDn);
 	}
 	this.childWriteXml(w, option);

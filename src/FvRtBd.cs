@@ -84,32 +84,32 @@ public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXml
         return; 
     }
     w.WriteStartElement(localName);
-	// Attributes appear only when option is the enum's zero value. Other options write just the
+	// Attributes appear only when option is All. Other options write just the
 	// element and its children.
-	if (option == 0) {
+	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("childAction", this.childAction);
 	}
-	if (option == 0) {
+	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("dn", this.dn);
 	}
-	if (option == 0) {
+	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("lcOwn", this.lcOwn);
 	}
-	if (option == 0) {
+	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("modTs", this.modTs);
 	}
-	if (option == 0) {
+	if (option == WriteXmlOption.All) {
         // An empty rn is filled from the text after the last '/' in dn. For example, dn "a/b/c"
         // gives "c".
         w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) || String.IsNullOrEmpty(dn) ? rn : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
     }
-	if (option == 0) {
+	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("status", status);
 	}
-	if (option == 0) {
+	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("tCl", this.tCl);
 	}
-	if (option == 0) {
+	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("tDn", this.tDn);
 	}
 	this.childWriteXml(w, option);

@@ -92,36 +92,36 @@ namespace Calranex.Aci
                 return;
             }
             w.WriteStartElement(localName);
-            // Each attribute is written only when the option's numeric value is 0. Any other
+            // Each attribute is written only when option is All. Any other
             // option writes a bare element that carries only its children.
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("adminSt", this.adminSt);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("childAction", this.childAction);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("ctrl", this.ctrl);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("dn", this.dn);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("lcOwn", this.lcOwn);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("modTs", this.modTs);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("name", this.name);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("operErr", this.operErr);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", this.status);
             }
             // Children are written inside this element, before it is closed, so they nest under it
@@ -276,34 +276,34 @@ namespace Calranex.Aci
 
         /// <summary>
         /// Same write rules apply: a clean object under Dirty emits nothing, and attributes appear
-        /// only when the option's numeric value is 0.
+        /// only when option is All.
         /// </summary>
         public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) {
             if (option == WriteXmlOption.Dirty && !this.IsDirty()) {
                 return;
             }
             w.WriteStartElement(localName);
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("childAction", this.childAction);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("dn", this.dn);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("lcOwn", this.lcOwn);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("modTs", this.modTs);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("name", this.name);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             // The RN falls back to the last DN segment, e.g. "sys/icmpv6/inst/dom-default" gives
             // "dom-default".
             w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", this.status);
             }
             this.childWriteXml(w, option);
@@ -445,42 +445,42 @@ namespace Calranex.Aci
 
         /// <summary>
         /// A clean entity under Dirty writes nothing, children included. Attributes are written
-        /// only for option value 0.
+        /// only for All.
         /// </summary>
         public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) {
             if (option == WriteXmlOption.Dirty && !this.IsDirty()) {
                 return;
             }
             w.WriteStartElement(localName);
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("adminSt", this.adminSt);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("childAction", this.childAction);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("dn", this.dn);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("lcOwn", this.lcOwn);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("modTs", this.modTs);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("name", this.name);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("operErr", this.operErr);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("operSt", this.operSt);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             // The RN is derived from dn when empty, e.g. "sys/icmpv6" gives "icmpv6".
             w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
-            if ((int)option == 0) {
+            if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", this.status);
             }
             this.childWriteXml(w, option);

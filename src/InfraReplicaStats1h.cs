@@ -330,113 +330,113 @@ namespace Calranex.Aci {
                     return; 
                 }
                 w.WriteStartElement(localName);
-                // Attributes are written only for option 0; any other option produces a bare
+                // Attributes are written only for All; any other option produces a bare
                 // element with just its children, since every property here is read-only except
                 // status.
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("childAction", this.childAction);
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     // cnt is a ushort here although its meta lists the range 0-4294967295; values
                     // above 65535 fail to parse on load and end up in xtraProperty.
                     w.WriteAttributeString("cnt", System.Xml.XmlConvert.ToString((ushort)this.cnt));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("dn", this.dn);
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("lastCollOffset", System.Xml.XmlConvert.ToString((uint)this.lastCollOffset));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("modTs", this.modTs);
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("persTAvg", System.Xml.XmlConvert.ToString((uint)this.persTAvg));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("persTBase", System.Xml.XmlConvert.ToString((uint)this.persTBase));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("persTCum", System.Xml.XmlConvert.ToString((uint)this.persTCum));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("persTLast", System.Xml.XmlConvert.ToString((uint)this.persTLast));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("persTMax", System.Xml.XmlConvert.ToString((uint)this.persTMax));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("persTMin", System.Xml.XmlConvert.ToString((uint)this.persTMin));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("persTPer", System.Xml.XmlConvert.ToString((uint)this.persTPer));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("persTRate", System.Xml.XmlConvert.ToString(this.persTRate));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("persTSpct", System.Xml.XmlConvert.ToString((ushort)this.persTSpct));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("persTThr", this.persTThr);
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     // Trend values are signed, unlike the other timing counters, so a negative
                     // trend round-trips as text such as "-3".
                     w.WriteAttributeString("persTTr", System.Xml.XmlConvert.ToString((int)this.persTTr));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("persTTrBase", System.Xml.XmlConvert.ToString((uint)this.persTTrBase));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("repIntvStart", this.repIntvStart);
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("replTAvg", System.Xml.XmlConvert.ToString((uint)this.replTAvg));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("replTBase", System.Xml.XmlConvert.ToString((uint)this.replTBase));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("replTCum", System.Xml.XmlConvert.ToString((uint)this.replTCum));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("replTLast", System.Xml.XmlConvert.ToString((uint)this.replTLast));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("replTMax", System.Xml.XmlConvert.ToString((uint)this.replTMax));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("replTMin", System.Xml.XmlConvert.ToString((uint)this.replTMin));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("replTPer", System.Xml.XmlConvert.ToString((uint)this.replTPer));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("replTRate", System.Xml.XmlConvert.ToString(this.replTRate));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("replTSpct", System.Xml.XmlConvert.ToString((ushort)this.replTSpct));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("replTThr", this.replTThr);
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("replTTr", System.Xml.XmlConvert.ToString((int)this.replTTr));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("replTTrBase", System.Xml.XmlConvert.ToString((uint)this.replTTrBase));
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     // When rn is unset but dn is known, the written rn is the text after the last
                     // slash of dn, so the element always carries a relative name derived from its
                     // path.
                     w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 }
-                if (option == 0) {
+                if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("status", this.status);
                 }
                 // Children are written after all attributes because an XmlWriter cannot add

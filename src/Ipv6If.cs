@@ -502,9 +502,9 @@ using System.Text.RegularExpressions;
             w.WriteStartElement(localName);
 
 
-            // Attributes are written only when option equals 0; for any other option, only the
+            // Attributes are written only when option is All; for any other option, only the
             // element and its children are written.
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("adminSt", this.adminSt);
@@ -512,7 +512,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("childAction", this.childAction);
@@ -520,7 +520,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("ctrl", this.ctrl);
@@ -528,7 +528,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("descr", this.descr);
@@ -536,7 +536,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("dn", this.dn);
@@ -544,7 +544,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("donorIf", this.donorIf);
@@ -552,7 +552,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("id", this.id);
@@ -560,7 +560,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("lcOwn", this.lcOwn);
@@ -568,7 +568,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("modTs", this.modTs);
@@ -576,7 +576,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("mode", this.mode);
@@ -584,7 +584,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("name", this.name);
@@ -592,7 +592,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
 
             {
 
@@ -603,7 +603,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("status", this.status);

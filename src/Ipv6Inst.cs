@@ -362,7 +362,7 @@ using System.Text.RegularExpressions;
 
                 /// <summary>
                 /// With Dirty, a clean object writes nothing; attributes are written only when
-                /// option equals 0.
+                /// option is All.
                 /// </summary>
                 public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option =  WriteXmlOption.All)
 
@@ -380,7 +380,7 @@ using System.Text.RegularExpressions;
             w.WriteStartElement(localName);
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("adminSt", this.adminSt);
@@ -388,7 +388,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("childAction", this.childAction);
@@ -396,7 +396,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("ctrl", this.ctrl);
@@ -404,7 +404,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("dn", this.dn);
@@ -412,7 +412,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("lcOwn", this.lcOwn);
@@ -420,7 +420,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("modTs", this.modTs);
@@ -428,7 +428,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("name", this.name);
@@ -436,7 +436,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("operErr", this.operErr);
@@ -444,7 +444,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
 
             {
 
@@ -455,7 +455,7 @@ using System.Text.RegularExpressions;
             }
 
 
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
 
                 w.WriteAttributeString("status", this.status);

@@ -330,50 +330,50 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 if (option == WriteXmlOption.Dirty && !(this.IsDirty()))
 return;
 w.WriteStartElement(localName);
-// Attributes are written only when option has the underlying value 0. For any other option the
+// Attributes are written only when option is All. For any other option the
 // element carries only what childWriteXml writes.
-if ((int)option==0) w.WriteAttributeString("childAction", this.childAction);
+if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", this.childAction);
 // XmlConvert formats numbers culture-invariantly, so the output parses back with the matching
 // XmlConvert reads in LoadFromXml.
-if ((int)option==0) w.WriteAttributeString("cnt", System.Xml.XmlConvert.ToString(this.cnt));
-if ((int)option==0) w.WriteAttributeString("dn", this.dn);
-if ((int)option==0) w.WriteAttributeString("dropCum", System.Xml.XmlConvert.ToString(this.dropCum));
-if ((int)option==0) w.WriteAttributeString("dropPer", System.Xml.XmlConvert.ToString(this.dropPer));
-if ((int)option==0) w.WriteAttributeString("dropRate", System.Xml.XmlConvert.ToString(this.dropRate));
-if ((int)option==0) w.WriteAttributeString("dropSpct", System.Xml.XmlConvert.ToString(this.dropSpct));
+if (option == WriteXmlOption.All) w.WriteAttributeString("cnt", System.Xml.XmlConvert.ToString(this.cnt));
+if (option == WriteXmlOption.All) w.WriteAttributeString("dn", this.dn);
+if (option == WriteXmlOption.All) w.WriteAttributeString("dropCum", System.Xml.XmlConvert.ToString(this.dropCum));
+if (option == WriteXmlOption.All) w.WriteAttributeString("dropPer", System.Xml.XmlConvert.ToString(this.dropPer));
+if (option == WriteXmlOption.All) w.WriteAttributeString("dropRate", System.Xml.XmlConvert.ToString(this.dropRate));
+if (option == WriteXmlOption.All) w.WriteAttributeString("dropSpct", System.Xml.XmlConvert.ToString(this.dropSpct));
 // The threshold strings may be null; the writer then emits an empty attribute value.
-if ((int)option==0) w.WriteAttributeString("dropThr", this.dropThr);
-if ((int)option==0) w.WriteAttributeString("dropTr", System.Xml.XmlConvert.ToString(this.dropTr));
-if ((int)option==0) w.WriteAttributeString("dropTrBase", System.Xml.XmlConvert.ToString(this.dropTrBase));
-if ((int)option==0) w.WriteAttributeString("floodCum", System.Xml.XmlConvert.ToString(this.floodCum));
-if ((int)option==0) w.WriteAttributeString("floodPer", System.Xml.XmlConvert.ToString(this.floodPer));
-if ((int)option==0) w.WriteAttributeString("floodRate", System.Xml.XmlConvert.ToString(this.floodRate));
-if ((int)option==0) w.WriteAttributeString("floodSpct", System.Xml.XmlConvert.ToString(this.floodSpct));
-if ((int)option==0) w.WriteAttributeString("floodThr", this.floodThr);
-if ((int)option==0) w.WriteAttributeString("floodTr", System.Xml.XmlConvert.ToString(this.floodTr));
-if ((int)option==0) w.WriteAttributeString("floodTrBase", System.Xml.XmlConvert.ToString(this.floodTrBase));
-if ((int)option==0) w.WriteAttributeString("lastCollOffset", System.Xml.XmlConvert.ToString(this.lastCollOffset));
-if ((int)option==0) w.WriteAttributeString("modTs", this.modTs);
-if ((int)option==0) w.WriteAttributeString("multicastCum", System.Xml.XmlConvert.ToString(this.multicastCum));
-if ((int)option==0) w.WriteAttributeString("multicastPer", System.Xml.XmlConvert.ToString(this.multicastPer));
-if ((int)option==0) w.WriteAttributeString("multicastRate", System.Xml.XmlConvert.ToString(this.multicastRate));
-if ((int)option==0) w.WriteAttributeString("multicastSpct", System.Xml.XmlConvert.ToString(this.multicastSpct));
-if ((int)option==0) w.WriteAttributeString("multicastThr", this.multicastThr);
-if ((int)option==0) w.WriteAttributeString("multicastTr", System.Xml.XmlConvert.ToString(this.multicastTr));
-if ((int)option==0) w.WriteAttributeString("multicastTrBase", System.Xml.XmlConvert.ToString(this.multicastTrBase));
-if ((int)option==0) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
-if ((int)option==0) w.WriteAttributeString("repIntvStart", this.repIntvStart);
+if (option == WriteXmlOption.All) w.WriteAttributeString("dropThr", this.dropThr);
+if (option == WriteXmlOption.All) w.WriteAttributeString("dropTr", System.Xml.XmlConvert.ToString(this.dropTr));
+if (option == WriteXmlOption.All) w.WriteAttributeString("dropTrBase", System.Xml.XmlConvert.ToString(this.dropTrBase));
+if (option == WriteXmlOption.All) w.WriteAttributeString("floodCum", System.Xml.XmlConvert.ToString(this.floodCum));
+if (option == WriteXmlOption.All) w.WriteAttributeString("floodPer", System.Xml.XmlConvert.ToString(this.floodPer));
+if (option == WriteXmlOption.All) w.WriteAttributeString("floodRate", System.Xml.XmlConvert.ToString(this.floodRate));
+if (option == WriteXmlOption.All) w.WriteAttributeString("floodSpct", System.Xml.XmlConvert.ToString(this.floodSpct));
+if (option == WriteXmlOption.All) w.WriteAttributeString("floodThr", this.floodThr);
+if (option == WriteXmlOption.All) w.WriteAttributeString("floodTr", System.Xml.XmlConvert.ToString(this.floodTr));
+if (option == WriteXmlOption.All) w.WriteAttributeString("floodTrBase", System.Xml.XmlConvert.ToString(this.floodTrBase));
+if (option == WriteXmlOption.All) w.WriteAttributeString("lastCollOffset", System.Xml.XmlConvert.ToString(this.lastCollOffset));
+if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
+if (option == WriteXmlOption.All) w.WriteAttributeString("multicastCum", System.Xml.XmlConvert.ToString(this.multicastCum));
+if (option == WriteXmlOption.All) w.WriteAttributeString("multicastPer", System.Xml.XmlConvert.ToString(this.multicastPer));
+if (option == WriteXmlOption.All) w.WriteAttributeString("multicastRate", System.Xml.XmlConvert.ToString(this.multicastRate));
+if (option == WriteXmlOption.All) w.WriteAttributeString("multicastSpct", System.Xml.XmlConvert.ToString(this.multicastSpct));
+if (option == WriteXmlOption.All) w.WriteAttributeString("multicastThr", this.multicastThr);
+if (option == WriteXmlOption.All) w.WriteAttributeString("multicastTr", System.Xml.XmlConvert.ToString(this.multicastTr));
+if (option == WriteXmlOption.All) w.WriteAttributeString("multicastTrBase", System.Xml.XmlConvert.ToString(this.multicastTrBase));
+if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
+if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
 // When rn is empty but dn is set, the written rn is the last dn segment, so "a/b/c" is written as
 // rn="c". The stored rn field is not changed.
-if ((int)option==0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
-if ((int)option==0) w.WriteAttributeString("status", this.status);
-if ((int)option==0) w.WriteAttributeString("unicastCum", System.Xml.XmlConvert.ToString(this.unicastCum));
-if ((int)option==0) w.WriteAttributeString("unicastPer", System.Xml.XmlConvert.ToString(this.unicastPer));
-if ((int)option==0) w.WriteAttributeString("unicastRate", System.Xml.XmlConvert.ToString(this.unicastRate));
-if ((int)option==0) w.WriteAttributeString("unicastSpct", System.Xml.XmlConvert.ToString(this.unicastSpct));
-if ((int)option==0) w.WriteAttributeString("unicastThr", this.unicastThr);
-if ((int)option==0) w.WriteAttributeString("unicastTr", System.Xml.XmlConvert.ToString(this.unicastTr));
-if ((int)option==0) w.WriteAttributeString("unicastTrBase", System.Xml.XmlConvert.ToString(this.unicastTrBase));
+if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
+if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
+if (option == WriteXmlOption.All) w.WriteAttributeString("unicastCum", System.Xml.XmlConvert.ToString(this.unicastCum));
+if (option == WriteXmlOption.All) w.WriteAttributeString("unicastPer", System.Xml.XmlConvert.ToString(this.unicastPer));
+if (option == WriteXmlOption.All) w.WriteAttributeString("unicastRate", System.Xml.XmlConvert.ToString(this.unicastRate));
+if (option == WriteXmlOption.All) w.WriteAttributeString("unicastSpct", System.Xml.XmlConvert.ToString(this.unicastSpct));
+if (option == WriteXmlOption.All) w.WriteAttributeString("unicastThr", this.unicastThr);
+if (option == WriteXmlOption.All) w.WriteAttributeString("unicastTr", System.Xml.XmlConvert.ToString(this.unicastTr));
+if (option == WriteXmlOption.All) w.WriteAttributeString("unicastTrBase", System.Xml.XmlConvert.ToString(this.unicastTrBase));
 // Children are written after all attributes, because attributes can no longer be added once child
 // content has started.
 childWriteXml(w, option);

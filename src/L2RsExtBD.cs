@@ -202,9 +202,9 @@ public class L2RsExtBD : ManagedObject {
 		}
 
 		w.WriteStartElement(localName);
-		// Only option value 0 writes attributes. Every other option writes just the element and
+		// Only All writes attributes. Every other option writes just the element and
 		// its children.
-		if(option == 0) {
+		if(option == WriteXmlOption.All) {
 			w.WriteAttributeString("childAction", childAction);
 			w.WriteAttributeString("dn", dn);
 			w.WriteAttributeString("forceResolve", forceResolve);

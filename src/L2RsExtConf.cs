@@ -200,9 +200,9 @@ public class L2RsExtConf : ManagedObject {
 		}
 
 		w.WriteStartElement(localName);
-		// Only option value 0 writes the attributes. Other options write the element and its
+		// Only All writes the attributes. Other options write the element and its
 		// children.
-		if(option == 0) {
+		if(option == WriteXmlOption.All) {
 			w.WriteAttributeString("childAction", childAction);
 			w.WriteAttributeString("dn", dn);
 			w.WriteAttributeString("forceResolve", forceResolve);

@@ -149,64 +149,64 @@ namespace Calranex.Aci {
                 return;
             }
             w.WriteStartElement(localName);
-            // Every attribute is written only when option equals 0. With any other option the
+            // Every attribute is written only when option is All. With any other option the
             // element is written with no attributes and only the children follow.
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("activityFlags", this.activityFlags);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("adminSt", this.adminSt);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("descr", this.descr);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("id", this.id);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 // XmlConvert gives culture-invariant digits, so the value round-trips through
                 // XmlConvert.ToUInt16 in LoadFromXml.
                 w.WriteAttributeString("key", XmlConvert.ToString(this.key));
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("lastActive", this.lastActive);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("lcOwn", this.lcOwn);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("modTs", this.modTs);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("monPolDn", this.monPolDn);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("name", this.name);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("operPrio", this.operPrio);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("port", XmlConvert.ToString(this.port));
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("prio", this.prio);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 // When rn is empty but dn is known, the rn is taken from dn. The pattern removes
                 // everything up to the last slash, so "sys/lacp/inst/if-x" becomes "if-x".
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("txRate", this.txRate);
             }
             // Children are written inside this element and before its end tag. The same option is

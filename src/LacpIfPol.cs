@@ -203,9 +203,9 @@ namespace Calranex.Aci {
                 return;
             }
             w.WriteStartElement(localName);
-            // Read-only attributes are written only when option equals 0. They are never part of a
+            // Read-only attributes are written only when option is All. They are never part of a
             // dirty-only update.
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("childAction", this.childAction);
             }
             // Writable attributes are written in every mode except dirty-only. In dirty-only mode
@@ -217,10 +217,10 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1u) != 0) {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("lcOwn", this.lcOwn);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("modTs", this.modTs);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0) {
@@ -246,7 +246,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TXRATE) != 0) {
                 w.WriteAttributeString("txRate", this.txRate);
             }
-            if (option == 0 && !xtraProperty.ContainsKey("Uid")) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             // Extra properties read from XML are written back with the first letter lowered, which

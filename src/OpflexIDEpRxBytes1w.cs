@@ -190,68 +190,68 @@ namespace Calranex.Aci
                 return;
             }
             w.WriteStartElement(localName);
-            // Attributes are written only when option is 0. Any other option still writes the
+            // Attributes are written only when option is All. Any other option still writes the
             // element and its children, but with no attributes.
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesAvg", XmlConvert.ToString(bytesAvg));
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesBase", XmlConvert.ToString(bytesBase));
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesCum", XmlConvert.ToString(bytesCum));
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesLast", XmlConvert.ToString(bytesLast));
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesMax", XmlConvert.ToString(bytesMax));
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesMin", XmlConvert.ToString(bytesMin));
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesPer", XmlConvert.ToString(bytesPer));
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesRate", XmlConvert.ToString(bytesRate));
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesSpct", XmlConvert.ToString(bytesSpct));
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 // Null string fields such as bytesThr are passed straight to WriteAttributeString,
                 // so the output depends on how the XmlWriter handles a null value.
                 w.WriteAttributeString("bytesThr", bytesThr);
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesTr", XmlConvert.ToString(bytesTr));
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesTrBase", XmlConvert.ToString(bytesTrBase));
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("childAction", childAction);
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("cnt", XmlConvert.ToString(cnt));
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("dn", dn);
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(lastCollOffset));
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("modTs", modTs);
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("repIntvEnd", repIntvEnd);
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("repIntvStart", repIntvStart);
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 // When rn is empty but dn is set, rn is written as the last path segment of dn,
                 // for example "a/b/c" gives "c"; otherwise rn is written as it stands, even if
                 // null or empty.
@@ -261,7 +261,7 @@ namespace Calranex.Aci
                         w.WriteAttributeString("rn", rn);
                 }
             }
-            if(option == 0) {
+            if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
             }
             // Children are written after all attributes, because XmlWriter does not accept

@@ -149,65 +149,65 @@ namespace Calranex.Aci {
                 return;
             }
             w.WriteStartElement(localName);
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesAvg", XmlConvert.ToString(bytesAvg));
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesCum", XmlConvert.ToString(bytesCum));
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesMax", XmlConvert.ToString(bytesMax));
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesMin", XmlConvert.ToString(bytesMin));
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesPer", XmlConvert.ToString(bytesPer));
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesRate", XmlConvert.ToString(bytesRate));
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesSpct", XmlConvert.ToString(bytesSpct));
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 // The string fields are written as stored. XmlWriter writes a null value as an
                 // empty attribute, so an unset string still produces the attribute.
                 w.WriteAttributeString("bytesThr", bytesThr);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("bytesTr", XmlConvert.ToString(bytesTr));
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("childAction", childAction);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("cnt", XmlConvert.ToString(cnt));
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("dn", dn);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("index", XmlConvert.ToString(index));
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(lastCollOffset));
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("modTs", modTs);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("repIntvEnd", repIntvEnd);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("repIntvStart", repIntvStart);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 // Same derivation as on load: when rn is empty but dn is set, the written rn is
                 // the part of dn after its last slash, so the element still carries a name.
                 w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
             }
             childWriteXml(w, option);

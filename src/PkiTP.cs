@@ -199,9 +199,9 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("certChain", certChain);
             }
-            // Read-only and status fields are written only for option value 0; Dirty writes and
+            // Read-only and status fields are written only for All; Dirty writes and
             // any other option skip them.
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("childAction", childAction);
             }
@@ -216,15 +216,15 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("dn", dn);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("fp", fp);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("lcOwn", lcOwn);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("modTs", modTs);
             }
@@ -232,7 +232,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("name", name);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("numCerts", numCerts);
             }
@@ -254,7 +254,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", status);
             }
-            if (option == 0 && !xtraProperty.ContainsKey("Uid"))
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // uid is always written as a number in full writes, 0 if it was never loaded.
                 w.WriteAttributeString("uid", XmlConvert.ToString((UInt16)uid));

@@ -100,63 +100,63 @@ namespace Calranex.Aci
                 {
                     return;
                 }
-            // Every attribute below is written only when option is the enum's zero value. Any
+            // Every attribute below is written only when option is All. Any
             // other option gives a bare element that holds only its children.
             w.WriteStartElement(localName);
             
                 
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("childAction", childAction);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("dn", dn);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("forceResolve", forceResolve);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("lcOwn", lcOwn);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("modTs", modTs);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("rType", rType);
                 }
-				if (option == 0)
+				if (option == WriteXmlOption.All)
 				{
 					string val5 = rn;
 					if (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))
 							val5 = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 					w.WriteAttributeString("rn", val5);
 				}
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("state", state);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("stateQual", stateQual);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("status", status);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("tCl", tCl);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("tDn", tDn);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("tType", tType);
                 }

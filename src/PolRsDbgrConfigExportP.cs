@@ -103,81 +103,81 @@ namespace Calranex.Aci
                 {
                     return;
                 }
-            // Every attribute below is written only when option is the enum's zero value. Any
+            // Every attribute below is written only when option is All. Any
             // other option gives a bare element that holds only its children.
             w.WriteStartElement(localName);
             
                 
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("childAction", childAction);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("dn", dn);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("forceResolve", forceResolve);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("lcOwn", lcOwn);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("modTs", modTs);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("monPolDn", monPolDn);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("rType", rType);
                 }
 				// When rn is empty, it falls back to the last path segment of dn. For example, dn
 				// "x/y/rsDbgrConfigExportP" gives "rsDbgrConfigExportP".
-				if (option == 0)
+				if (option == WriteXmlOption.All)
 				{
 					string val6 = rn;
 					if (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))
 							val6 = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 					w.WriteAttributeString("rn", val6);
 				}
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("state", state);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("stateQual", stateQual);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("status", status);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("tCl", tCl);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("tContextDn", tContextDn);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("tDn", tDn);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("tRn", tRn);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("tType", tType);
                 }
-                if (option == 0)
+                if (option == WriteXmlOption.All)
                 {
                     w.WriteAttributeString("tnConfigExportPName", tnConfigExportPName);
                 }

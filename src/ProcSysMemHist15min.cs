@@ -626,122 +626,122 @@ namespace Calranex.Aci {
                 return;	
             } 
             w.WriteStartElement(localName);
-            // Attributes are written only when option equals 0. With any other option the element
+            // Attributes are written only when option is All. With any other option the element
             // carries only its children.
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 // WriteAttributeString with a null value writes an empty attribute. So unset
                 // string fields come out as "".
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("cnt", XmlConvert.ToString(this.cnt));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("freeAvg", XmlConvert.ToString(this.freeAvg));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("freeMax", XmlConvert.ToString(this.freeMax));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("freeMin", XmlConvert.ToString(this.freeMin));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("freeSpct", XmlConvert.ToString(this.freeSpct));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("freeThr", this.freeThr);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("freeTr", XmlConvert.ToString(this.freeTr));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("index", XmlConvert.ToString(this.index));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(this.lastCollOffset));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("modTs", this.modTs);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 // An empty rn is derived from dn by removing everything up to the last "/". For
                 // example, dn "sys/procsys/HDprocSysMem15min-3" gives rn "HDprocSysMem15min-3". If
                 // both are empty, the empty rn is written as is.
                 w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "",RegexOptions.None) : this.rn);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("totalAvg", XmlConvert.ToString(this.totalAvg));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("totalMax", XmlConvert.ToString(this.totalMax));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("totalMin", XmlConvert.ToString(this.totalMin));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("totalSpct", XmlConvert.ToString(this.totalSpct));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("totalThr", this.totalThr);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("totalTr", XmlConvert.ToString(this.totalTr));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("usedAvg", XmlConvert.ToString(this.usedAvg));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("usedMax", XmlConvert.ToString(this.usedMax));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("usedMin", XmlConvert.ToString(this.usedMin));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("usedSpct", XmlConvert.ToString(this.usedSpct));
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("usedThr", this.usedThr);
             }
-            if (option == 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("usedTr", XmlConvert.ToString(this.usedTr));
             }

@@ -158,58 +158,58 @@ namespace Calranex.Aci
 
             w.WriteStartElement(localName);
 
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("childAction", childAction);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("dn", dn);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("forceResolve", forceResolve);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("lcOwn", lcOwn);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("modTs", modTs);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("rType", rType);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 // When rn is empty but dn is known, rn is taken from the last dn segment. The
                 // pattern strips everything up to the final slash, so "uni/tn-a/qos/x" gives
                 // "x".
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("state", state);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("stateQual", stateQual);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("status", status);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("tCl", tCl);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("tDn", tDn);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("tType", tType);
             }

@@ -116,37 +116,37 @@ namespace Calranex.Aci
 
             w.WriteStartElement(localName);
 
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("childAction", childAction);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("dn", dn);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("lcOwn", lcOwn);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("modTs", modTs);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 // When rn is empty but dn is known, rn is taken from the last dn segment. The
                 // pattern strips everything up to the final slash.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("status", status);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("tCl", tCl);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("tDn", tDn);
             }

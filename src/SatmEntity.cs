@@ -75,36 +75,36 @@ namespace Calranex.Aci {
             w.WriteStartElement(localName);
             // Attributes are written only in All mode; in any other mode the element carries just
             // its children.
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("adminSt", this.adminSt);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("modTs", this.modTs);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("monPolDn", this.monPolDn);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("name", this.name);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("operErr", this.operErr);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("operSt", this.operSt);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 // Same fallback as on load: with no rn but a dn, the last path segment of dn is
                 // written, e.g. "sys/satm" becomes "satm".
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
             }
             this.childWriteXml(w, option);

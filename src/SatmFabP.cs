@@ -92,42 +92,42 @@ namespace Calranex.Aci {
                 return ;
             }
             w.WriteStartElement(localName);
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 // Numbers are written in invariant XML form, so the text reads back through
                 // XmlConvert.ToUInt16 on load.
                 w.WriteAttributeString("extChId", XmlConvert.ToString(this.extChId));
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("flags", this.flags);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("fsmSt", this.fsmSt);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("id", this.id);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("modTs", this.modTs);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("monPolDn", this.monPolDn);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("operSt", this.operSt);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("remoteLinkId", XmlConvert.ToString(this.remoteLinkId));
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
             }
             this.childWriteXml(w, option);

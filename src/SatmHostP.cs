@@ -64,30 +64,30 @@ namespace Calranex.Aci {
                 return ;
             }
             w.WriteStartElement(localName);
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("fabricPort", this.fabricPort);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("id", this.id);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("modTs", this.modTs);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("operSt", this.operSt);
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 // With no rn but a dn, the last dn segment is written, e.g. "a/hostp-[x]" gives
                 // "hostp-[x]".
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
-            if ((int) option == (int) WriteXmlOption.All) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
             }
             this.childWriteXml(w, option);

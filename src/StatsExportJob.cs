@@ -91,36 +91,36 @@ namespace Calranex.Aci {
             // children.
             if (option == WriteXmlOption.Dirty && !IsDirty()) return;
             w.WriteStartElement(localName);
-            // Attributes are written only when option is 0. In any other mode the element and its
+            // Attributes are written only when option is All. In any other mode the element and its
             // children are written with no attributes.
-            if (option == 0) 
+            if (option == WriteXmlOption.All) 
               w.WriteAttributeString("childAction", this.childAction);
-            if (option == 0) 
+            if (option == WriteXmlOption.All) 
               w.WriteAttributeString("descr", this.descr);
-            if (option == 0) 
+            if (option == WriteXmlOption.All) 
               w.WriteAttributeString("destPolDn", this.destPolDn);
-            if (option == 0) 
+            if (option == WriteXmlOption.All) 
               w.WriteAttributeString("details", this.details);
-            if (option == 0) 
+            if (option == WriteXmlOption.All) 
               w.WriteAttributeString("dn", this.dn);
-            if (option == 0) 
+            if (option == WriteXmlOption.All) 
               w.WriteAttributeString("expSt", this.expSt);
-            if (option == 0) 
+            if (option == WriteXmlOption.All) 
               w.WriteAttributeString("jobState", this.jobState);
-            if (option == 0) 
+            if (option == WriteXmlOption.All) 
               w.WriteAttributeString("lcOwn", this.lcOwn);
-            if (option == 0) 
+            if (option == WriteXmlOption.All) 
               w.WriteAttributeString("modTs", this.modTs);
-            if (option == 0) 
+            if (option == WriteXmlOption.All) 
               w.WriteAttributeString("monPolDn", this.monPolDn);
-            if (option == 0) 
+            if (option == WriteXmlOption.All) 
               w.WriteAttributeString("name", this.name);
             // If rn is empty, it is taken from dn by dropping everything up to the last slash, so
             // "a/b/c" gives "c".
-            if (option == 0)
+            if (option == WriteXmlOption.All)
               w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)
              ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
-            if (option == 0) 
+            if (option == WriteXmlOption.All) 
               w.WriteAttributeString("status", this.status);
             
             // Children go inside this element, after all attributes, because attributes cannot

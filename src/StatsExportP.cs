@@ -172,8 +172,8 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.Dirty && !IsDirty()) return;
             w.WriteStartElement(localName);
             // childAction, lcOwn, maximumRetryCount, modTs, monPolDn and uid are read-only. They
-            // are written only when option is 0 and are never sent in Dirty mode.
-            if (option == 0) 
+            // are written only when option is All and are never sent in Dirty mode.
+            if (option == WriteXmlOption.All) 
               w.WriteAttributeString("childAction", this.childAction);
             // Outside Dirty mode every flagged field is written, whatever its bit. In Dirty mode
             // only fields whose bit is set are written.
@@ -187,13 +187,13 @@ namespace Calranex.Aci {
               w.WriteAttributeString("format", this.format);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_FREQUENCY) != 0) 
               w.WriteAttributeString("frequency", this.frequency);
-            if (option == 0) 
+            if (option == WriteXmlOption.All) 
               w.WriteAttributeString("lcOwn", this.lcOwn);
-            if (option == 0) 
+            if (option == WriteXmlOption.All) 
               w.WriteAttributeString("maximumRetryCount", this.maximumRetryCount);
-            if (option == 0) 
+            if (option == WriteXmlOption.All) 
               w.WriteAttributeString("modTs", this.modTs);
-            if (option == 0) 
+            if (option == WriteXmlOption.All) 
               w.WriteAttributeString("monPolDn", this.monPolDn);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_NAME) != 0) 
               w.WriteAttributeString("name", this.name);
@@ -204,7 +204,7 @@ namespace Calranex.Aci {
              ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x4u) != 0) 
               w.WriteAttributeString("status", this.status);
-            if (option == 0 && !xtraProperty.ContainsKey("Uid")) 
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) 
               w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             // Extra properties are written back with the first letter lowered again, undoing the
             // upper-casing done when they were read. They share the single 0x8 bit, so they are

@@ -81,12 +81,12 @@ namespace Calranex.Aci {
             // an empty one, so the parent output skips it entirely.
             if (option == WriteXmlOption.Dirty && !IsDirty()) { return; } 
             w.WriteStartElement(localName);
-            // Option 0 writes the read-only counters and timestamps; they have no dirty bit, so a
+            // All writes the read-only counters and timestamps; they have no dirty bit, so a
             // Dirty write never sends them back to the controller.
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("clearTs", this.clearTs);
             }
             // The dirty-mask bits map to attributes as 1 = dn, 2 = rn, 4 = status, 8 = extra
@@ -95,19 +95,19 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty || ((dirtyMask0 & 1) != 0))) {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if (option == 0 && !xtraProperty.ContainsKey("DropBytes")) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("DropBytes")) {
                 w.WriteAttributeString("dropBytes", XmlConvert.ToString(dropBytes));
             }
-            if (option == 0 && !xtraProperty.ContainsKey("DropPkts")) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("DropPkts")) {
                 w.WriteAttributeString("dropPkts", XmlConvert.ToString(dropPkts));
             }
-            if (option == 0 && !xtraProperty.ContainsKey("FwdBytes")) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FwdBytes")) {
                 w.WriteAttributeString("fwdBytes", XmlConvert.ToString(fwdBytes));
             }
-            if (option == 0 && !xtraProperty.ContainsKey("FwdPkts")) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FwdPkts")) {
                 w.WriteAttributeString("fwdPkts", XmlConvert.ToString(fwdPkts));
             }
-            if (option == 0) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("modTs", this.modTs);
             }
             if ((option != WriteXmlOption.Dirty || ((dirtyMask0 & 2) != 0))) {

@@ -251,13 +251,13 @@ public ushort Uid
 		}
 
 		w.WriteStartElement(localName);
-		// Read-only attributes are written only when option is the enum's zero value, never in
+		// Read-only attributes are written only when option is All, never in
 		// dirty mode.
-		if (option == 0) 
+		if (option == WriteXmlOption.All) 
 		{
 			w.WriteAttributeString("childAction", childAction);
 		}
-		if (option == 0) 
+		if (option == WriteXmlOption.All) 
 		{
 			w.WriteAttributeString("configured", configured);
 		}
@@ -270,23 +270,23 @@ public ushort Uid
 		{
 			w.WriteAttributeString("dn", dn);
 		}
-		if (option == 0) 
+		if (option == WriteXmlOption.All) 
 		{
 			w.WriteAttributeString("lastTransitionTime", lastTransitionTime);
 		}
-		if (option == 0) 
+		if (option == WriteXmlOption.All) 
 		{
 			w.WriteAttributeString("lcOwn", lcOwn);
 		}
-		if (option == 0) 
+		if (option == WriteXmlOption.All) 
 		{
 			w.WriteAttributeString("modResp", modResp);
 		}
-		if (option == 0) 
+		if (option == WriteXmlOption.All) 
 		{
 			w.WriteAttributeString("modTs", modTs);
 		}
-		if (option == 0) 
+		if (option == WriteXmlOption.All) 
 		{
 			w.WriteAttributeString("monPolDn", monPolDn);
 		}
@@ -316,7 +316,7 @@ public ushort Uid
 		{
 			w.WriteAttributeString("trigSvcHlth", trigSvcHlth);
 		}
-		if (option == 0 && !xtraProperty.ContainsKey("Uid")) 
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) 
 		{
 			w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		}

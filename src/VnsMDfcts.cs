@@ -65,17 +65,17 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.Dirty && !IsDirty()) return;
             w.WriteStartElement(localName);
 
-            // Attributes are written only when option is 0; any other option emits the bare
+            // Attributes are written only when option is All; any other option emits the bare
             // element plus children.
-            if( option == 0 ) { w.WriteAttributeString( "childAction", childAction ); }
-            if( option == 0 ) { w.WriteAttributeString( "dn", dn ); }
-            if( option == 0 ) { w.WriteAttributeString( "lcOwn", lcOwn ); }
-            if( option == 0 ) { w.WriteAttributeString( "modTs", modTs ); }
-            if( option == 0 ) { w.WriteAttributeString( "monPolDn", monPolDn ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "childAction", childAction ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "dn", dn ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "lcOwn", lcOwn ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "modTs", modTs ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "monPolDn", monPolDn ); }
             // A missing rn is taken from the last dn segment, e.g. dn "a/b/dfcts" gives rn
             // "dfcts"; a dn with no slash is used whole.
-            if( option == 0 ) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn ); }
-            if( option == 0 ) { w.WriteAttributeString( "status", status ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "status", status ); }
             childWriteXml(w, option);
             w.WriteEndElement();
         }

@@ -67,19 +67,19 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.Dirty && !IsDirty()) return;
             w.WriteStartElement(localName);
 
-            // Attribute values appear only for option 0; null fields are passed straight to
+            // Attribute values appear only for All; null fields are passed straight to
             // WriteAttributeString.
-            if( option == 0 ) { w.WriteAttributeString( "childAction", childAction ); }
-            if( option == 0 ) { w.WriteAttributeString( "dispLabel", dispLabel ); }
-            if( option == 0 ) { w.WriteAttributeString( "dispOrder", dispOrder ); }
-            if( option == 0 ) { w.WriteAttributeString( "dn", dn ); }
-            if( option == 0 ) { w.WriteAttributeString( "lcOwn", lcOwn ); }
-            if( option == 0 ) { w.WriteAttributeString( "modTs", modTs ); }
-            if( option == 0 ) { w.WriteAttributeString( "name", name ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "childAction", childAction ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "dispLabel", dispLabel ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "dispOrder", dispOrder ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "dn", dn ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "lcOwn", lcOwn ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "modTs", modTs ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "name", name ); }
             // An empty rn is rebuilt from the text after the last '/' in dn, e.g. "x/mFeature-fw"
             // gives "mFeature-fw".
-            if( option == 0 ) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn ); }
-            if( option == 0 ) { w.WriteAttributeString( "status", status ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "status", status ); }
             childWriteXml(w, option);
             w.WriteEndElement();
         }

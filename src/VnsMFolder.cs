@@ -89,24 +89,24 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.Dirty && !IsDirty()) return;
             w.WriteStartElement(localName);
 
-            // All fifteen attributes are written only for option 0; other options write just the
+            // All fifteen attributes are written only for All; other options write just the
             // element and children.
-            if( option == 0 ) { w.WriteAttributeString( "cardinality", cardinality ); }
-            if( option == 0 ) { w.WriteAttributeString( "childAction", childAction ); }
-            if( option == 0 ) { w.WriteAttributeString( "description", description ); }
-            if( option == 0 ) { w.WriteAttributeString( "devCtx", devCtx ); }
-            if( option == 0 ) { w.WriteAttributeString( "dispFeature", dispFeature ); }
-            if( option == 0 ) { w.WriteAttributeString( "dispLabel", dispLabel ); }
-            if( option == 0 ) { w.WriteAttributeString( "dn", dn ); }
-            if( option == 0 ) { w.WriteAttributeString( "key", key ); }
-            if( option == 0 ) { w.WriteAttributeString( "lcOwn", lcOwn ); }
-            if( option == 0 ) { w.WriteAttributeString( "modTs", modTs ); }
-            if( option == 0 ) { w.WriteAttributeString( "monPolDn", monPolDn ); }
-            if( option == 0 ) { w.WriteAttributeString( "name", name ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "cardinality", cardinality ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "childAction", childAction ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "description", description ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "devCtx", devCtx ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "dispFeature", dispFeature ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "dispLabel", dispLabel ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "dn", dn ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "key", key ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "lcOwn", lcOwn ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "modTs", modTs ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "monPolDn", monPolDn ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "name", name ); }
             // Falls back to the last dn segment, e.g. dn "p/mFolder-cfg" gives rn "mFolder-cfg".
-            if( option == 0 ) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn ); }
-            if( option == 0 ) { w.WriteAttributeString( "scopedBy", scopedBy ); }
-            if( option == 0 ) { w.WriteAttributeString( "status", status ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "scopedBy", scopedBy ); }
+            if( option == WriteXmlOption.All ) { w.WriteAttributeString( "status", status ); }
             childWriteXml(w, option);
             w.WriteEndElement();
         }

@@ -408,8 +408,8 @@ public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOptio
 
 /// <summary>
 /// In Dirty mode, an object that is not dirty writes nothing at all, not even its start tag or
-/// children. Every attribute is guarded by option == 0, so any option other than the zero enum
-/// value writes only the bare element and its children.
+/// children. Every attribute is guarded by option == WriteXmlOption.All, so any option other than All
+/// writes only the bare element and its children.
 /// </summary>
 public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
 { 
@@ -419,43 +419,43 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
      // The attributes are written in alphabetical order of their XML names, the same order as the
      // switch in LoadFromXml and the property list in Meta. Keep the three lists in step when
      // adding a property.
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("bcastAvg", XmlConvert.ToString(this.bcastAvg));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("bcastBase", XmlConvert.ToString(this.bcastBase));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("bcastCum", XmlConvert.ToString(this.bcastCum));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("bcastLast", XmlConvert.ToString(this.bcastLast));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("bcastMax", XmlConvert.ToString(this.bcastMax));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("bcastMin", XmlConvert.ToString(this.bcastMin));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("bcastPer", XmlConvert.ToString(this.bcastPer));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("bcastRate", XmlConvert.ToString(this.bcastRate));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("bcastSpct", XmlConvert.ToString(this.bcastSpct));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          // The string attributes (the Thr fields, childAction, dn, modTs, the interval bounds and
          // status) are written exactly as stored. Numbers go through XmlConvert, so they
@@ -463,146 +463,146 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
          // culture.
          w.WriteAttributeString("bcastThr", this.bcastThr);
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("bcastTr", XmlConvert.ToString(this.bcastTr));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("bcastTrBase", XmlConvert.ToString(this.bcastTrBase));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("childAction", this.childAction);
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("cnt", XmlConvert.ToString(this.cnt));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("dn", this.dn);
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(this.lastCollOffset));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("mcastAvg", XmlConvert.ToString(this.mcastAvg));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("mcastBase", XmlConvert.ToString(this.mcastBase));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("mcastCum", XmlConvert.ToString(this.mcastCum));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("mcastLast", XmlConvert.ToString(this.mcastLast));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("mcastMax", XmlConvert.ToString(this.mcastMax));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("mcastMin", XmlConvert.ToString(this.mcastMin));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("mcastPer", XmlConvert.ToString(this.mcastPer));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("mcastRate", XmlConvert.ToString(this.mcastRate));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("mcastSpct", XmlConvert.ToString(this.mcastSpct));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("mcastThr", this.mcastThr);
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("mcastTr", XmlConvert.ToString(this.mcastTr));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("mcastTrBase", XmlConvert.ToString(this.mcastTrBase));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("modTs", this.modTs);
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("repIntvStart", this.repIntvStart);
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          // With no rn stored, the rn is derived from dn by deleting everything up to and including
          // the last slash. A dn with no slash is returned unchanged, and if both rn and dn are
          // empty the stored rn is written.
          w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("status", this.status);
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("totalAvg", XmlConvert.ToString(this.totalAvg));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("totalBase", XmlConvert.ToString(this.totalBase));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("totalCum", XmlConvert.ToString(this.totalCum));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("totalLast", XmlConvert.ToString(this.totalLast));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("totalMax", XmlConvert.ToString(this.totalMax));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("totalMin", XmlConvert.ToString(this.totalMin));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("totalPer", XmlConvert.ToString(this.totalPer));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("totalRate", XmlConvert.ToString(this.totalRate));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("totalSpct", XmlConvert.ToString(this.totalSpct));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("totalThr", this.totalThr);
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("totalTr", XmlConvert.ToString(this.totalTr));
      }
-     if(option == 0)
+     if(option == WriteXmlOption.All)
      {
          w.WriteAttributeString("totalTrBase", XmlConvert.ToString(this.totalTrBase));
      }

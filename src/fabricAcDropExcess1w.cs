@@ -297,66 +297,66 @@ namespace Calranex.Aci {
 				return;
 			}
 			w.WriteStartElement(localName);
-			// Attributes are written only when option is 0. For any other option that reaches this
+			// Attributes are written only when option is All. For any other option that reaches this
 			// point, the element is written bare apart from its children. The order below is the
 			// order attributes appear in the output, and dn must stay ahead of rn for the rn
 			// fallback on load.
-			if (option == 0) w.WriteAttributeString("childAction", childAction);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
 			// XmlConvert gives culture-independent text, so the output parses back the same on any
 			// locale. The loader reads it with the matching XmlConvert.To* call.
-			if (option == 0) w.WriteAttributeString("cnt", System.Xml.XmlConvert.ToString(cnt));
-			if (option == 0) w.WriteAttributeString("dn", dn);
-			if (option == 0) w.WriteAttributeString("dropPktAvg", System.Xml.XmlConvert.ToString(dropPktAvg));
-			if (option == 0) w.WriteAttributeString("dropPktBase", System.Xml.XmlConvert.ToString(dropPktBase));
-			if (option == 0) w.WriteAttributeString("dropPktCum", System.Xml.XmlConvert.ToString(dropPktCum));
-			if (option == 0) w.WriteAttributeString("dropPktLast", System.Xml.XmlConvert.ToString(dropPktLast));
-			if (option == 0) w.WriteAttributeString("dropPktMax", System.Xml.XmlConvert.ToString(dropPktMax));
-			if (option == 0) w.WriteAttributeString("dropPktMin", System.Xml.XmlConvert.ToString(dropPktMin));
-			if (option == 0) w.WriteAttributeString("dropPktPer", System.Xml.XmlConvert.ToString(dropPktPer));
-			if (option == 0) w.WriteAttributeString("dropPktPercentageAvg", System.Xml.XmlConvert.ToString(dropPktPercentageAvg));
-			if (option == 0) w.WriteAttributeString("dropPktPercentageLast", System.Xml.XmlConvert.ToString(dropPktPercentageLast));
-			if (option == 0) w.WriteAttributeString("dropPktPercentageMax", System.Xml.XmlConvert.ToString(dropPktPercentageMax));
-			if (option == 0) w.WriteAttributeString("dropPktPercentageMin", System.Xml.XmlConvert.ToString(dropPktPercentageMin));
-			if (option == 0) w.WriteAttributeString("dropPktPercentageSpct", System.Xml.XmlConvert.ToString(dropPktPercentageSpct));
-			if (option == 0) w.WriteAttributeString("dropPktPercentageThr", dropPktPercentageThr);
-			if (option == 0) w.WriteAttributeString("dropPktPercentageTr", System.Xml.XmlConvert.ToString(dropPktPercentageTr));
-			if (option == 0) w.WriteAttributeString("dropPktPercentageTrBase", System.Xml.XmlConvert.ToString(dropPktPercentageTrBase));
-			if (option == 0) w.WriteAttributeString("dropPktPercentageTtl", System.Xml.XmlConvert.ToString(dropPktPercentageTtl));
-			if (option == 0) w.WriteAttributeString("dropPktRate", System.Xml.XmlConvert.ToString(dropPktRate));
-			if (option == 0) w.WriteAttributeString("dropPktSpct", System.Xml.XmlConvert.ToString(dropPktSpct));
-			if (option == 0) w.WriteAttributeString("dropPktThr", dropPktThr);
-			if (option == 0) w.WriteAttributeString("dropPktTr", System.Xml.XmlConvert.ToString(dropPktTr));
-			if (option == 0) w.WriteAttributeString("dropPktTrBase", System.Xml.XmlConvert.ToString(dropPktTrBase));
-			if (option == 0) w.WriteAttributeString("excessPktAvg", System.Xml.XmlConvert.ToString(excessPktAvg));
-			if (option == 0) w.WriteAttributeString("excessPktBase", System.Xml.XmlConvert.ToString(excessPktBase));
-			if (option == 0) w.WriteAttributeString("excessPktCum", System.Xml.XmlConvert.ToString(excessPktCum));
-			if (option == 0) w.WriteAttributeString("excessPktLast", System.Xml.XmlConvert.ToString(excessPktLast));
-			if (option == 0) w.WriteAttributeString("excessPktMax", System.Xml.XmlConvert.ToString(excessPktMax));
-			if (option == 0) w.WriteAttributeString("excessPktMin", System.Xml.XmlConvert.ToString(excessPktMin));
-			if (option == 0) w.WriteAttributeString("excessPktPer", System.Xml.XmlConvert.ToString(excessPktPer));
-			if (option == 0) w.WriteAttributeString("excessPktPercentageAvg", System.Xml.XmlConvert.ToString(excessPktPercentageAvg));
-			if (option == 0) w.WriteAttributeString("excessPktPercentageLast", System.Xml.XmlConvert.ToString(excessPktPercentageLast));
-			if (option == 0) w.WriteAttributeString("excessPktPercentageMax", System.Xml.XmlConvert.ToString(excessPktPercentageMax));
-			if (option == 0) w.WriteAttributeString("excessPktPercentageMin", System.Xml.XmlConvert.ToString(excessPktPercentageMin));
-			if (option == 0) w.WriteAttributeString("excessPktPercentageSpct", System.Xml.XmlConvert.ToString(excessPktPercentageSpct));
-			if (option == 0) w.WriteAttributeString("excessPktPercentageThr", excessPktPercentageThr);
-			if (option == 0) w.WriteAttributeString("excessPktPercentageTr", System.Xml.XmlConvert.ToString(excessPktPercentageTr));
-			if (option == 0) w.WriteAttributeString("excessPktPercentageTrBase", System.Xml.XmlConvert.ToString(excessPktPercentageTrBase));
-			if (option == 0) w.WriteAttributeString("excessPktPercentageTtl", System.Xml.XmlConvert.ToString(excessPktPercentageTtl));
-			if (option == 0) w.WriteAttributeString("excessPktRate", System.Xml.XmlConvert.ToString(excessPktRate));
-			if (option == 0) w.WriteAttributeString("excessPktSpct", System.Xml.XmlConvert.ToString(excessPktSpct));
-			if (option == 0) w.WriteAttributeString("excessPktThr", excessPktThr);
-			if (option == 0) w.WriteAttributeString("excessPktTr", System.Xml.XmlConvert.ToString(excessPktTr));
-			if (option == 0) w.WriteAttributeString("excessPktTrBase", System.Xml.XmlConvert.ToString(excessPktTrBase));
-			if (option == 0) w.WriteAttributeString("lastCollOffset", System.Xml.XmlConvert.ToString(lastCollOffset));
-			if (option == 0) w.WriteAttributeString("modTs", modTs);
-			if (option == 0) w.WriteAttributeString("repIntvEnd", repIntvEnd);
-			if (option == 0) w.WriteAttributeString("repIntvStart", repIntvStart);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("cnt", System.Xml.XmlConvert.ToString(cnt));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktAvg", System.Xml.XmlConvert.ToString(dropPktAvg));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktBase", System.Xml.XmlConvert.ToString(dropPktBase));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktCum", System.Xml.XmlConvert.ToString(dropPktCum));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktLast", System.Xml.XmlConvert.ToString(dropPktLast));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktMax", System.Xml.XmlConvert.ToString(dropPktMax));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktMin", System.Xml.XmlConvert.ToString(dropPktMin));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktPer", System.Xml.XmlConvert.ToString(dropPktPer));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktPercentageAvg", System.Xml.XmlConvert.ToString(dropPktPercentageAvg));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktPercentageLast", System.Xml.XmlConvert.ToString(dropPktPercentageLast));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktPercentageMax", System.Xml.XmlConvert.ToString(dropPktPercentageMax));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktPercentageMin", System.Xml.XmlConvert.ToString(dropPktPercentageMin));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktPercentageSpct", System.Xml.XmlConvert.ToString(dropPktPercentageSpct));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktPercentageThr", dropPktPercentageThr);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktPercentageTr", System.Xml.XmlConvert.ToString(dropPktPercentageTr));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktPercentageTrBase", System.Xml.XmlConvert.ToString(dropPktPercentageTrBase));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktPercentageTtl", System.Xml.XmlConvert.ToString(dropPktPercentageTtl));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktRate", System.Xml.XmlConvert.ToString(dropPktRate));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktSpct", System.Xml.XmlConvert.ToString(dropPktSpct));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktThr", dropPktThr);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktTr", System.Xml.XmlConvert.ToString(dropPktTr));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dropPktTrBase", System.Xml.XmlConvert.ToString(dropPktTrBase));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktAvg", System.Xml.XmlConvert.ToString(excessPktAvg));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktBase", System.Xml.XmlConvert.ToString(excessPktBase));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktCum", System.Xml.XmlConvert.ToString(excessPktCum));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktLast", System.Xml.XmlConvert.ToString(excessPktLast));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktMax", System.Xml.XmlConvert.ToString(excessPktMax));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktMin", System.Xml.XmlConvert.ToString(excessPktMin));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktPer", System.Xml.XmlConvert.ToString(excessPktPer));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktPercentageAvg", System.Xml.XmlConvert.ToString(excessPktPercentageAvg));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktPercentageLast", System.Xml.XmlConvert.ToString(excessPktPercentageLast));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktPercentageMax", System.Xml.XmlConvert.ToString(excessPktPercentageMax));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktPercentageMin", System.Xml.XmlConvert.ToString(excessPktPercentageMin));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktPercentageSpct", System.Xml.XmlConvert.ToString(excessPktPercentageSpct));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktPercentageThr", excessPktPercentageThr);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktPercentageTr", System.Xml.XmlConvert.ToString(excessPktPercentageTr));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktPercentageTrBase", System.Xml.XmlConvert.ToString(excessPktPercentageTrBase));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktPercentageTtl", System.Xml.XmlConvert.ToString(excessPktPercentageTtl));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktRate", System.Xml.XmlConvert.ToString(excessPktRate));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktSpct", System.Xml.XmlConvert.ToString(excessPktSpct));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktThr", excessPktThr);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktTr", System.Xml.XmlConvert.ToString(excessPktTr));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("excessPktTrBase", System.Xml.XmlConvert.ToString(excessPktTrBase));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("lastCollOffset", System.Xml.XmlConvert.ToString(lastCollOffset));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", repIntvEnd);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
 			// When rn was never set, it is derived from dn by stripping everything up to the last
 			// '/', so dn "a/b/c" is written as rn="c". If dn is also null or empty, rn is written
 			// as it stands.
-			if (option == 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
-			if (option == 0) w.WriteAttributeString("status", status);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			// Children are written inside this element after all attributes, using the same
 			// option. The end tag follows them.
 			childWriteXml(w, option);

@@ -117,27 +117,27 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.Dirty && !IsDirty()) return;
 			w.WriteStartElement(localName);
 
-			// option == 0 is the full write. Read-only attributes such as this one appear only
+			// All is the full write. Read-only attributes such as this one appear only
 			// there and are never sent in a Dirty write.
-			if (option == 0) w.WriteAttributeString("childAction", childAction);
-			if (option == 0) w.WriteAttributeString("configInfo", configInfo);
-			if (option == 0) w.WriteAttributeString("configIssues", configIssues);
-			if (option == 0) w.WriteAttributeString("configSt", configSt);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("configInfo", configInfo);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("configIssues", configIssues);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("configSt", configSt);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DEVCTXLBL) != 0) w.WriteAttributeString("devCtxLbl", devCtxLbl);
 			// dn uses shared bit 0x1 because it has no named constant in this class.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x1) != 0) w.WriteAttributeString("dn", dn);
-			if (option == 0 && !xtraProperty.ContainsKey("FaultCode")) w.WriteAttributeString("faultCode", XmlConvert.ToString(faultCode));
-			if (option == 0) w.WriteAttributeString("faultMessage", faultMessage);
-			if (option == 0) w.WriteAttributeString("faultSeverity", faultSeverity);
-			if (option == 0) w.WriteAttributeString("lcOwn", lcOwn);
-			if (option == 0) w.WriteAttributeString("modTs", modTs);
-			if (option == 0) w.WriteAttributeString("monPolDn", monPolDn);
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FaultCode")) w.WriteAttributeString("faultCode", XmlConvert.ToString(faultCode));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("faultMessage", faultMessage);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("faultSeverity", faultSeverity);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", monPolDn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0) w.WriteAttributeString("name", name);
 			// When rn is empty it is derived from dn by removing everything up to the last slash.
 			// For example, "uni/tn-a/cDev-fw1" gives "cDev-fw1".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
-			if (option == 0 && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_VCENTERNAME) != 0) w.WriteAttributeString("vcenterName", vcenterName);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_VMNAME) != 0) w.WriteAttributeString("vmName", vmName);
 			// Bit 0x8 gates all extra attributes together. Keys are written back with a lower-case

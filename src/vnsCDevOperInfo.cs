@@ -57,15 +57,15 @@ namespace Calranex.Aci {
 
 			// Every attribute is written only in a full write. A Dirty write emits a bare element
 			// containing just its dirty children, and extra properties are never written.
-			if (option == 0) w.WriteAttributeString("childAction", childAction);
-			if (option == 0) w.WriteAttributeString("dn", dn);
-			if (option == 0) w.WriteAttributeString("lcOwn", lcOwn);
-			if (option == 0) w.WriteAttributeString("modTs", modTs);
-			if (option == 0) w.WriteAttributeString("name", name);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
 			// An empty rn is derived from dn as the text after the last slash, the same way as in
 			// the device record.
-			if (option == 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
-			if (option == 0) w.WriteAttributeString("status", status);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			childWriteXml(w, option);
 			w.WriteEndElement();
 		}

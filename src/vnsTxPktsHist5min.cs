@@ -264,7 +264,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// With the Dirty option and nothing changed, nothing is written at all, not even children
         /// or the start tag. Otherwise the element is always opened and closed, with attributes
-        /// written only when option equals zero.
+        /// written only when option is All.
         /// </summary>
         public override void WriteXml(XmlWriter w, String localName, WriteXmlOption option = WriteXmlOption.All) {
             if ((option  == WriteXmlOption.Dirty) && !IsDirty())
@@ -272,43 +272,43 @@ namespace Calranex.Aci {
                 return;
             }
             w.WriteStartElement(localName);
-            // Every attribute below is guarded by the same zero test. Any other option value
+            // Every attribute below is written only with All. Any other option value
             // yields a bare element with only its children.
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 // XmlConvert gives culture-independent text, matching what LoadFromXml parses
                 // back.
                 w.WriteAttributeString("cnt", System.Xml.XmlConvert.ToString(this.cnt));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("index", System.Xml.XmlConvert.ToString(this.index));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("lastCollOffset", System.Xml.XmlConvert.ToString(this.lastCollOffset));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("modTs", this.modTs);
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 // The same rn fallback as on load: a missing rn is taken from the last segment of
                 // dn. For example, dn "a/b/HDvnsTxPkts5min-0" writes rn "HDvnsTxPkts5min-0".
@@ -316,115 +316,115 @@ namespace Calranex.Aci {
                         ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                         : this.rn);
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txdropsAvg", System.Xml.XmlConvert.ToString(this.txdropsAvg));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txdropsCum", System.Xml.XmlConvert.ToString(this.txdropsCum));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txdropsMax", System.Xml.XmlConvert.ToString(this.txdropsMax));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txdropsMin", System.Xml.XmlConvert.ToString(this.txdropsMin));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txdropsPer", System.Xml.XmlConvert.ToString(this.txdropsPer));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txdropsRate", System.Xml.XmlConvert.ToString(this.txdropsRate));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txdropsSpct", System.Xml.XmlConvert.ToString(this.txdropsSpct));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txdropsThr", this.txdropsThr);
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txdropsTr", System.Xml.XmlConvert.ToString(this.txdropsTr));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txerrorsAvg", System.Xml.XmlConvert.ToString(this.txerrorsAvg));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txerrorsCum", System.Xml.XmlConvert.ToString(this.txerrorsCum));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txerrorsMax", System.Xml.XmlConvert.ToString(this.txerrorsMax));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txerrorsMin", System.Xml.XmlConvert.ToString(this.txerrorsMin));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txerrorsPer", System.Xml.XmlConvert.ToString(this.txerrorsPer));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txerrorsRate", System.Xml.XmlConvert.ToString(this.txerrorsRate));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txerrorsSpct", System.Xml.XmlConvert.ToString(this.txerrorsSpct));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txerrorsThr", this.txerrorsThr);
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txerrorsTr", System.Xml.XmlConvert.ToString(this.txerrorsTr));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txpacketsAvg", System.Xml.XmlConvert.ToString(this.txpacketsAvg));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txpacketsCum", System.Xml.XmlConvert.ToString(this.txpacketsCum));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txpacketsMax", System.Xml.XmlConvert.ToString(this.txpacketsMax));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txpacketsMin", System.Xml.XmlConvert.ToString(this.txpacketsMin));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txpacketsPer", System.Xml.XmlConvert.ToString(this.txpacketsPer));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txpacketsRate", System.Xml.XmlConvert.ToString(this.txpacketsRate));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txpacketsSpct", System.Xml.XmlConvert.ToString(this.txpacketsSpct));
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txpacketsThr", this.txpacketsThr);
             }
-            if ((option  == 0))
+            if ((option  == WriteXmlOption.All))
             {
                 w.WriteAttributeString("txpacketsTr", System.Xml.XmlConvert.ToString(this.txpacketsTr));
             }
