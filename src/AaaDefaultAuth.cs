@@ -71,7 +71,7 @@ namespace Calranex.Aci
 				// Validation runs before the dirty bit and the field are touched. A rejected value
 				// throws and leaves the object unchanged and not marked dirty.
 				Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) { MemberName = "Descr" });
-				dirtyMask0 |= 0x10;
+				dirtyMask0 |= FLD_MASK0_DESCR;
 				descr=value;
 			}
 		}
@@ -158,7 +158,7 @@ namespace Calranex.Aci
 			}
 			set {
 				Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) { MemberName = "Name" });
-				dirtyMask0 |= 0x20;
+				dirtyMask0 |= FLD_MASK0_NAME;
 				name=value;
 			}
 		}
@@ -186,7 +186,7 @@ namespace Calranex.Aci
 			}
 			set {
 				Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) { MemberName = "OwnerKey" });
-				dirtyMask0 |= 0x40;
+				dirtyMask0 |= FLD_MASK0_OWNERKEY;
 				ownerKey=value;
 			}
 		}
@@ -214,7 +214,7 @@ namespace Calranex.Aci
 			}
 			set {
 				Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) { MemberName = "OwnerTag" });
-				dirtyMask0 |= 0x80;
+				dirtyMask0 |= FLD_MASK0_OWNERTAG;
 				ownerTag=value;
 			}
 		}
@@ -246,7 +246,7 @@ namespace Calranex.Aci
 			}
 			set {
 				Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) { MemberName = "ProviderGroup" });
-				dirtyMask0 |= 0x100;
+				dirtyMask0 |= FLD_MASK0_PROVIDERGROUP;
 				providerGroup=value;
 			}
 		}
@@ -278,7 +278,7 @@ namespace Calranex.Aci
 			}
 			set {
 				Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) { MemberName = "Realm" });
-				dirtyMask0 |= 0x200;
+				dirtyMask0 |= FLD_MASK0_REALM;
 				realm=value;
 			}
 		}
@@ -388,7 +388,7 @@ namespace Calranex.Aci
 			if(option==WriteXmlOption.All){
 			w.WriteAttributeString( "childAction", childAction);
 			}
-			if ( option != WriteXmlOption.Dirty || (dirtyMask0&0x10)!=0) {
+			if ( option != WriteXmlOption.Dirty || (dirtyMask0&FLD_MASK0_DESCR)!=0) {
 				w.WriteAttributeString( "descr", descr);
 			}
 			// The dn, rn, status and extra-property attributes are gated by bits 0x1, 0x2, 0x4 and
@@ -403,19 +403,19 @@ namespace Calranex.Aci
 			if(option==WriteXmlOption.All){
 			w.WriteAttributeString( "modTs", modTs);
 			}
-			if ( option != WriteXmlOption.Dirty || (dirtyMask0&0x20)!=0) {
+			if ( option != WriteXmlOption.Dirty || (dirtyMask0&FLD_MASK0_NAME)!=0) {
 				w.WriteAttributeString( "name", name);
 			}
-			if ( option != WriteXmlOption.Dirty || (dirtyMask0&0x40)!=0) {
+			if ( option != WriteXmlOption.Dirty || (dirtyMask0&FLD_MASK0_OWNERKEY)!=0) {
 				w.WriteAttributeString( "ownerKey", ownerKey);
 			}
-			if ( option != WriteXmlOption.Dirty || (dirtyMask0&0x80)!=0) {
+			if ( option != WriteXmlOption.Dirty || (dirtyMask0&FLD_MASK0_OWNERTAG)!=0) {
 				w.WriteAttributeString( "ownerTag", ownerTag);
 			}
-			if ( option != WriteXmlOption.Dirty || (dirtyMask0&0x100)!=0) {
+			if ( option != WriteXmlOption.Dirty || (dirtyMask0&FLD_MASK0_PROVIDERGROUP)!=0) {
 				w.WriteAttributeString( "providerGroup", providerGroup);
 			}
-			if ( option != WriteXmlOption.Dirty || (dirtyMask0&0x200)!=0) {
+			if ( option != WriteXmlOption.Dirty || (dirtyMask0&FLD_MASK0_REALM)!=0) {
 				w.WriteAttributeString( "realm", realm);
 			}
 			if ( option != WriteXmlOption.Dirty || (dirtyMask0&0x2)!=0) {

@@ -62,7 +62,7 @@ namespace Calranex.Aci
 			}
 			set {
 				Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) { MemberName = "Descr" });
-				dirtyMask0 |= 0x10;
+				dirtyMask0 |= FLD_MASK0_DESCR;
 				descr=value;
 			}
 		}
@@ -155,7 +155,7 @@ namespace Calranex.Aci
 				// Validation throws before the dirty bit is set, so a bad name leaves the object
 				// unchanged.
 				Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) { MemberName = "Name" });
-				dirtyMask0 |= 0x20;
+				dirtyMask0 |= FLD_MASK0_NAME;
 				name=value;
 			}
 		}
@@ -183,7 +183,7 @@ namespace Calranex.Aci
 			}
 			set {
 				Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) { MemberName = "OwnerKey" });
-				dirtyMask0 |= 0x40;
+				dirtyMask0 |= FLD_MASK0_OWNERKEY;
 				ownerKey=value;
 			}
 		}
@@ -211,7 +211,7 @@ namespace Calranex.Aci
 			}
 			set {
 				Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) { MemberName = "OwnerTag" });
-				dirtyMask0 |= 0x80;
+				dirtyMask0 |= FLD_MASK0_OWNERTAG;
 				ownerTag=value;
 			}
 		}
@@ -318,7 +318,7 @@ namespace Calranex.Aci
 			if(option==WriteXmlOption.All){
 			w.WriteAttributeString( "childAction", childAction);
 			}
-			if ( option != WriteXmlOption.Dirty || (dirtyMask0&0x10)!=0) {
+			if ( option != WriteXmlOption.Dirty || (dirtyMask0&FLD_MASK0_DESCR)!=0) {
 				w.WriteAttributeString( "descr", descr);
 			}
 			// Bits 0x1, 0x2, 0x4 and 0x8 for dn, rn, status and the extra properties have no
@@ -333,13 +333,13 @@ namespace Calranex.Aci
 			if(option==WriteXmlOption.All){
 			w.WriteAttributeString( "modTs", modTs);
 			}
-			if ( option != WriteXmlOption.Dirty || (dirtyMask0&0x20)!=0) {
+			if ( option != WriteXmlOption.Dirty || (dirtyMask0&FLD_MASK0_NAME)!=0) {
 				w.WriteAttributeString( "name", name);
 			}
-			if ( option != WriteXmlOption.Dirty || (dirtyMask0&0x40)!=0) {
+			if ( option != WriteXmlOption.Dirty || (dirtyMask0&FLD_MASK0_OWNERKEY)!=0) {
 				w.WriteAttributeString( "ownerKey", ownerKey);
 			}
-			if ( option != WriteXmlOption.Dirty || (dirtyMask0&0x80)!=0) {
+			if ( option != WriteXmlOption.Dirty || (dirtyMask0&FLD_MASK0_OWNERTAG)!=0) {
 				w.WriteAttributeString( "ownerTag", ownerTag);
 			}
 			if ( option != WriteXmlOption.Dirty || (dirtyMask0&0x2)!=0) {

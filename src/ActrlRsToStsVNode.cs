@@ -270,7 +270,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty) {
                 w.WriteAttributeString("tCl", tCl);
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10) != 0x0) {
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0x0) {
                 w.WriteAttributeString("tDn", tDn);
             }
             if (option != WriteXmlOption.Dirty) {

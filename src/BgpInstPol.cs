@@ -251,7 +251,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("childAction",this.childAction);
 			}
-			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & 0x10u) != 0) {
+			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & FLD_MASK0_DESCR) != 0) {
 				w.WriteAttributeString("descr",this.descr);
 			}
 			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & 0x1u) != 0) {
@@ -266,13 +266,13 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("monPolDn",this.monPolDn);
 			}
-			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & 0x20u) != 0) {
+			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & FLD_MASK0_NAME) != 0) {
 				w.WriteAttributeString("name",this.name);
 			}
-			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & 0x40u) != 0) {
+			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & FLD_MASK0_OWNERKEY) != 0) {
 				w.WriteAttributeString("ownerKey",this.ownerKey);
 			}
-			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & 0x80u) != 0) {
+			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) {
 				w.WriteAttributeString("ownerTag",this.ownerTag);
 			}
 			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & 0x2u) != 0) {

@@ -296,21 +296,21 @@ w.WriteAttributeString("childAction", this.childAction);
             {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000020) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_AUTHST) != 0)
             {
                 if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("lcOwn", this.lcOwn);
                 }
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000040) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DESCR) != 0)
             {
                 if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("modTs", this.modTs);
                 }
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000080) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0)
             {
                 if (option == WriteXmlOption.All)
                 {

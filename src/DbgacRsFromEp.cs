@@ -205,7 +205,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("tCl", tCl);
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10) != 0) {
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0) {
                 w.WriteAttributeString("tDn", tDn);
             }
             if (option == WriteXmlOption.All) {

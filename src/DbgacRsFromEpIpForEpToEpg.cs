@@ -212,7 +212,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty) {
                 w.WriteAttributeString("tCl", this.tCl);
             }
-            if((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & 16) != 0)) {
+            if((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & FLD_MASK0_TDN) != 0)) {
                 w.WriteAttributeString("tDn", this.tDn);
             }
             if(option != WriteXmlOption.Dirty) {

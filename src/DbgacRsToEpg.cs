@@ -77,7 +77,7 @@ namespace Calranex.Aci
 
       public string TDn {
          get { return tDn; }
-         set { dirtyMask0 |= 0x10u; this.tDn = value; }
+         set { dirtyMask0 |= FLD_MASK0_TDN; this.tDn = value; }
       }
 
       public string TType {
@@ -159,7 +159,7 @@ namespace Calranex.Aci
          {
             w.WriteAttributeString ("tCl", tCl);
          }
-         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10u) != 0)
+         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0)
          {
             // mandatory attribute
             w.WriteAttributeString ("tDn", tDn);

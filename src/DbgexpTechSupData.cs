@@ -96,10 +96,10 @@ namespace Calranex.Aci {
 			// Dirty bits: 0x1 dn, 0x2 rn, 0x4 status, 0x8 extra properties, 0x10 feature, 0x20
 			// name; read-only fields have no bit and are written only with All.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  0x1u) != 0u) w.WriteAttributeString("dn", this.dn);
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  0x10u) != 0u) w.WriteAttributeString("feature", this.feature);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  FLD_MASK0_FEATURE) != 0u) w.WriteAttributeString("feature", this.feature);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", this.lcOwn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  0x20u) != 0u) w.WriteAttributeString("name", this.name);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  FLD_MASK0_NAME) != 0u) w.WriteAttributeString("name", this.name);
 			// When rn is empty but dn is set, rn is taken as the last path segment of dn, so
 			// "uni/fabric/tscont/tsd-vmm" yields "tsd-vmm".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  0x2u) != 0u) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);

@@ -85,7 +85,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("PktSent")) { w.WriteAttributeString("pktSent", XmlConvert.ToString(pktSent)); }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) { w.WriteAttributeString("status", status); }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10) != 0) { w.WriteAttributeString("type", type); }
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TYPE) != 0) { w.WriteAttributeString("type", type); }
             // Extra attributes kept by LoadFromXml go back out with their first letter lowered
             // again. This undoes the raise done on load, e.g. "Foo" becomes "foo".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) != 0)

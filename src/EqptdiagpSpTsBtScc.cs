@@ -128,18 +128,18 @@ namespace Calranex.Aci
       // Bits 1, 2, 4 and 8 are tested below for dn, rn, status and extra attributes. They are
       // never defined in this class, so they must come from the base mask; the FLD_MASK0 constants
       // start at 16 so they do not collide with them.
-      if (option != WriteXmlOption.Dirty || (dirtyMask0 & 16u) != 0) w.WriteAttributeString("adminSt", adminSt);
+      if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ADMINST) != 0) w.WriteAttributeString("adminSt", adminSt);
       if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
-      if (option != WriteXmlOption.Dirty || (dirtyMask0 & 32u) != 0) w.WriteAttributeString("descr", descr);
-      if (option != WriteXmlOption.Dirty || (dirtyMask0 & 64u) != 0) w.WriteAttributeString("diagsBm", diagsBm);
+      if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DESCR) != 0) w.WriteAttributeString("descr", descr);
+      if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DIAGSBM) != 0) w.WriteAttributeString("diagsBm", diagsBm);
       if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1u) != 0) w.WriteAttributeString("dn", dn);
       if (option == WriteXmlOption.All) w.WriteAttributeString("freq", freq);
-      if (option != WriteXmlOption.Dirty || (dirtyMask0 & 128u) != 0) w.WriteAttributeString("fullBm", fullBm);
+      if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_FULLBM) != 0) w.WriteAttributeString("fullBm", fullBm);
       if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
       if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
-      if (option != WriteXmlOption.Dirty || (dirtyMask0 & 256u) != 0) w.WriteAttributeString("name", name);
-      if (option != WriteXmlOption.Dirty || (dirtyMask0 & 512u) != 0) w.WriteAttributeString("ownerKey", ownerKey);
-      if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1024u) != 0) w.WriteAttributeString("ownerTag", ownerTag);
+      if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0) w.WriteAttributeString("name", name);
+      if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERKEY) != 0) w.WriteAttributeString("ownerKey", ownerKey);
+      if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) w.WriteAttributeString("ownerTag", ownerTag);
       // Only in All mode, an empty rn with a non-empty dn is filled from the dn's last segment,
       // e.g. "uni/x/spBtSccDiags-a" gives "spBtSccDiags-a". In the other modes rn is written as
       // stored, even when empty.

@@ -422,19 +422,17 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 		w.WriteAttributeString("actnFailBm", actnFailBm);
 	}
 
-	// The literal masks in this method must stay equal to the FLD_MASK0 constants; for example 16u
-	// is FLD_MASK0_ADMINST.
-	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 16u) != 0)) {
+	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_ADMINST) != 0)) {
 		w.WriteAttributeString("adminSt", adminSt);
 	}
 	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("childAction", childAction);
 	}
-	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 32u) != 0)) {
+	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_DESCR) != 0)) {
 		w.WriteAttributeString("descr", descr);
 	}
 
-	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 64u) != 0)) {
+	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_DIAGSBM) != 0)) {
 		w.WriteAttributeString("diagsBm", diagsBm);
 	}
 
@@ -444,11 +442,11 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 		w.WriteAttributeString("dn", dn);
 	}
 
-	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 128u) != 0)) {
+	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_FREQ) != 0)) {
 		w.WriteAttributeString("freq", freq);
 	}
 
-	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 256u) != 0)) {
+	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_FULLBM) != 0)) {
 		w.WriteAttributeString("fullBm", fullBm);
 	}
 
@@ -458,15 +456,15 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("modTs", modTs);
 	}
-	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 512u) != 0)) {
+	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_NAME) != 0)) {
 		w.WriteAttributeString("name", name);
 	}
 
-	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 1024u) != 0)) {
+	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_OWNERKEY) != 0)) {
 		w.WriteAttributeString("ownerKey", ownerKey);
 	}
 
-	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2048u) != 0)) {
+	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_OWNERTAG) != 0)) {
 		w.WriteAttributeString("ownerTag", ownerTag);
 	}
 

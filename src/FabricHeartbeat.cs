@@ -114,7 +114,7 @@ if (option==WriteXmlOption.All)
 w.WriteAttributeString("monPolDn", monPolDn);
 // In a Dirty write, name is emitted only after the setter or MarkDirty has set 0x10. Values loaded
 // from XML never set it.
-if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10) != 0)
+if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0)
 w.WriteAttributeString("name", name);
 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0)
 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);

@@ -250,7 +250,7 @@ namespace Calranex.Aci
             }
 
             // The tDn bit is 0x10. Bit 0x08 belongs to the extra properties written below.
-            if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x10) > 0)
+            if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TDN) > 0)
             {
                 w.WriteAttributeString("tDn", this.tDn);
             }

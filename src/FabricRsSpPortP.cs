@@ -249,7 +249,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("tCl", this.tCl);
             }
 
-            if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x10) > 0)
+            if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TDN) > 0)
             {
                 w.WriteAttributeString("tDn", this.tDn);
             }

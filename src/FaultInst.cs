@@ -58,7 +58,7 @@ namespace Calranex.Aci
                 // touched, so a rejected value leaves the object unchanged. A RegularExpression
                 // attribute accepts null and empty strings.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName="Ack" });
-                this.dirtyMask0 |= 16U; this.ack = value; }
+                this.dirtyMask0 |= FLD_MASK0_ACK; this.ack = value; }
 		}
 
         
@@ -221,7 +221,7 @@ namespace Calranex.Aci
                 // Same rule as Ack: a rejected value throws before the dirty bit 64 is set or the
                 // field changes.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName="Type" });
-                this.dirtyMask0 |= 64U; this.type = value; }
+                this.dirtyMask0 |= FLD_MASK0_TYPE; this.type = value; }
 		}
 
         
@@ -250,11 +250,11 @@ namespace Calranex.Aci
 			w.WriteStartElement(localName);
 				// With Dirty, an attribute is written only when its bit is set. Any other option
 				// writes every editable attribute, and All also writes the read-only ones.
-				if (option != Calranex.Aci.WriteXmlOption.Dirty || (0U != (this.dirtyMask0 & 16U))) { w.WriteAttributeString("ack", this.ack); }
+				if (option != Calranex.Aci.WriteXmlOption.Dirty || (0U != (this.dirtyMask0 & FLD_MASK0_ACK))) { w.WriteAttributeString("ack", this.ack); }
 				if ((option == Calranex.Aci.WriteXmlOption.All)) { w.WriteAttributeString("cause", this.cause); }
 				if ((option == Calranex.Aci.WriteXmlOption.All)) { w.WriteAttributeString("changeSet", this.changeSet); }
 				if ((option == Calranex.Aci.WriteXmlOption.All)) { w.WriteAttributeString("childAction", this.childAction); }
-				if (option != Calranex.Aci.WriteXmlOption.Dirty || (0U != (this.dirtyMask0 & 32U))) { w.WriteAttributeString("code", this.code); }
+				if (option != Calranex.Aci.WriteXmlOption.Dirty || (0U != (this.dirtyMask0 & FLD_MASK0_CODE))) { w.WriteAttributeString("code", this.code); }
 				if ((option == Calranex.Aci.WriteXmlOption.All)) { w.WriteAttributeString("created", this.created); }
 				if ((option == Calranex.Aci.WriteXmlOption.All)) { w.WriteAttributeString("descr", this.descr); }
 				if (option != Calranex.Aci.WriteXmlOption.Dirty || (0U != (this.dirtyMask0 & 1U))) { w.WriteAttributeString("dn", this.dn); }
@@ -275,7 +275,7 @@ namespace Calranex.Aci
 				if ((option == Calranex.Aci.WriteXmlOption.All)) { w.WriteAttributeString("severity", this.severity); }
 				if (option != Calranex.Aci.WriteXmlOption.Dirty || (0U != (this.dirtyMask0 & 4U))) { w.WriteAttributeString("status", this.status); }
 				if ((option == Calranex.Aci.WriteXmlOption.All)) { w.WriteAttributeString("subject", this.subject); }
-				if (option != Calranex.Aci.WriteXmlOption.Dirty || (0U != (this.dirtyMask0 & 64U))) { w.WriteAttributeString("type", this.type); }
+				if (option != Calranex.Aci.WriteXmlOption.Dirty || (0U != (this.dirtyMask0 & FLD_MASK0_TYPE))) { w.WriteAttributeString("type", this.type); }
 				if ((option == Calranex.Aci.WriteXmlOption.All)) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
 				// Bit 8 covers every extra attribute as one group, so they are written all
 				// together or not at all.

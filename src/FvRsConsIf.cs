@@ -171,10 +171,10 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
             if (option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", monPolDn);
-            // Bit 0x10 is FLD_MASK0_PRIO, set by the Prio setter. Only a value assigned through
+            // FLD_MASK0_PRIO is set by the Prio setter. Only a value assigned through
             // the setter, or MarkDirty, makes prio appear in Dirty output. Values read by
             // LoadFromXml do not set the bit.
-            if (option == WriteXmlOption.Dirty && (dirtyMask0 & 0x10) == 0) { }
+            if (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0_PRIO) == 0) { }
             else w.WriteAttributeString("prio", prio);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
             // Bit 0x2 guards rn. When rn is empty but dn is set, the last path segment of dn is
@@ -193,7 +193,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tRn", tRn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tType", tType);
-            if (option == WriteXmlOption.Dirty && (dirtyMask0 & 0x20) == 0) { }
+            if (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0_TNVZCPIFNAME) == 0) { }
             else w.WriteAttributeString("tnVzCPIfName", tnVzCPIfName);
             if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Bit 0x8 guards the extra properties. Keys were stored with the first letter

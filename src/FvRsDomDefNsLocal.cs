@@ -275,7 +275,7 @@ namespace Calranex.Aci
           w.WriteAttributeString("tCl", tCl);
         }
 
-        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10u) != 0)
+        if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0)
         {
           w.WriteAttributeString("tDn", tDn);
         }

@@ -290,7 +290,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("tType", tType);
 			} 
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 16u) != 0u)
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNVZTABOONAME) != 0u)
 			{
 				w.WriteAttributeString("tnVzTabooName", tnVzTabooName);
 			} 

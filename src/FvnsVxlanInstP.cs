@@ -121,7 +121,7 @@ namespace Calranex.Aci
             // Bits 0x10 to 0x80 are set by this class's setters; bits 0x1, 0x2, 0x4 and 0x8 are
             // tested here for dn, rn, status and extra properties, and the base class is expected
             // to set them.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10u) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DESCR) != 0)
             {
                 w.WriteAttributeString("descr", this.descr);
             }
@@ -141,15 +141,15 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("monPolDn", this.monPolDn);
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x20u) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0)
             {
                 w.WriteAttributeString("name", this.name);
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x40u) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERKEY) != 0)
             {
                 w.WriteAttributeString("ownerKey", this.ownerKey);
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x80u) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0)
             {
                 w.WriteAttributeString("ownerTag", this.ownerTag);
             }

@@ -127,17 +127,17 @@ namespace Calranex.Aci {
             // Under All and under other non-Dirty options the attribute is always written; under
             // Dirty it is written only when its bit is set. The other "!= Dirty" lines follow the
             // same rule.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000010) != 0) w.WriteAttributeString("descr", descr);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DESCR) != 0) w.WriteAttributeString("descr", descr);
             if (option == WriteXmlOption.All) w.WriteAttributeString("dest", dest);
             // dn, rn, status and the extra properties depend on bits 0x1, 0x2, 0x4 and 0x8. No
             // setter here sets those bits, so only MarkDirty or the base class can turn them on.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000001) != 0) w.WriteAttributeString("dn", dn);
-            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000020) != 0) && !xtraProperty.ContainsKey("Id")) w.WriteAttributeString("id", XmlConvert.ToString(id));
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) != 0) && !xtraProperty.ContainsKey("Id")) w.WriteAttributeString("id", XmlConvert.ToString(id));
             if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000040) != 0) w.WriteAttributeString("name", name);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0) w.WriteAttributeString("name", name);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000002) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
-            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000080) != 0) && !xtraProperty.ContainsKey("SessId")) w.WriteAttributeString("sessId", XmlConvert.ToString(sessId));
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SESSID) != 0) && !xtraProperty.ContainsKey("SessId")) w.WriteAttributeString("sessId", XmlConvert.ToString(sessId));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004) != 0) w.WriteAttributeString("status", status);
             // uid, dest, lcOwn and modTs are read-only and are written only in a full dump.
             if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));

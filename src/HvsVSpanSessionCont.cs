@@ -177,13 +177,13 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("childAction" , this.childAction);
             }
-            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x10u) != 0)))
+            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & FLD_MASK0_DESCR) != 0)))
             w.WriteAttributeString("descr" , this.descr);
 
             if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x01u) != 0)))
             w.WriteAttributeString("dn" , this.dn);
 
-            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x20u) != 0)) && !xtraProperty.ContainsKey("Id"))
+            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & FLD_MASK0_ID) != 0)) && !xtraProperty.ContainsKey("Id"))
             w.WriteAttributeString("id" , XmlConvert.ToString(this.id));
 
             if (option == WriteXmlOption.All)
@@ -194,7 +194,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("modTs" , this.modTs);
             }
-            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x40u) != 0)))
+            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & FLD_MASK0_NAME) != 0)))
             w.WriteAttributeString("name" , this.name);
 
             // When rn is empty but dn is set, rn is taken as the text after the last '/' in dn,

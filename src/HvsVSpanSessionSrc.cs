@@ -214,16 +214,16 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("childAction" , this.childAction);
             }
-            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x10u) != 0)))
+            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & FLD_MASK0_DESCR) != 0)))
             w.WriteAttributeString("descr" , this.descr);
 
-            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x20u) != 0)))
+            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & FLD_MASK0_DIR) != 0)))
             w.WriteAttributeString("dir" , this.dir);
 
             if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x01u) != 0)))
             w.WriteAttributeString("dn" , this.dn);
 
-            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x40u) != 0)) && !xtraProperty.ContainsKey("Id"))
+            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & FLD_MASK0_ID) != 0)) && !xtraProperty.ContainsKey("Id"))
             w.WriteAttributeString("id" , XmlConvert.ToString(this.id));
 
             if (option == WriteXmlOption.All)
@@ -234,12 +234,12 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("modTs" , this.modTs);
             }
-            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x80u) != 0)))
+            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & FLD_MASK0_NAME) != 0)))
             w.WriteAttributeString("name" , this.name);
 
             // Port is written only when its bit 0x100 is set or the mode is not Dirty, matching
             // the bit used by its setter.
-            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x100u) != 0)))
+            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & FLD_MASK0_PORT) != 0)))
             w.WriteAttributeString("port" , this.port);
 
             // An empty rn with a set dn yields the last dn segment, for example

@@ -228,9 +228,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            // The literal 16 must stay equal to FLD_MASK0_DESCR. The same applies to 32, 64, 128
-            // and 256 below.
-            if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & 16) != 0))
+            if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & FLD_MASK0_DESCR) != 0))
             {
                 w.WriteAttributeString("descr", this.descr);
             }
@@ -246,15 +244,15 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("modTs", this.modTs);
             }
-            if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & 32) != 0))
+            if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & FLD_MASK0_NAME) != 0))
             {
                 w.WriteAttributeString("name", this.name);
             }
-            if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & 64) != 0))
+            if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & FLD_MASK0_OWNERKEY) != 0))
             {
                 w.WriteAttributeString("ownerKey", this.ownerKey);
             }
-            if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & 128) != 0))
+            if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & FLD_MASK0_OWNERTAG) != 0))
             {
                 w.WriteAttributeString("ownerTag", this.ownerTag);
             }
@@ -264,7 +262,7 @@ namespace Calranex.Aci
                 // writes "clusterpol".
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
-            if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & 256) != 0))
+            if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & FLD_MASK0_SIZE) != 0))
             {
                 w.WriteAttributeString("size", this.size);
             }

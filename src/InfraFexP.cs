@@ -80,7 +80,7 @@ namespace Calranex.Aci
                 // Validation runs before the change bit and the field are set, so an invalid value
                 // throws and leaves both unchanged.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Descr" });
-                this.dirtyMask0 |= 0x10u;
+                this.dirtyMask0 |= FLD_MASK0_DESCR;
                 this.descr = value;
             }
         }
@@ -123,7 +123,7 @@ namespace Calranex.Aci
             set
             {
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Name" });
-                this.dirtyMask0 |= 0x20u;
+                this.dirtyMask0 |= FLD_MASK0_NAME;
                 this.name = value;
             }
         }
@@ -138,7 +138,7 @@ namespace Calranex.Aci
             set
             {
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "OwnerKey" });
-                this.dirtyMask0 |= 0x40u;
+                this.dirtyMask0 |= FLD_MASK0_OWNERKEY;
                 this.ownerKey = value;
             }
         }
@@ -153,7 +153,7 @@ namespace Calranex.Aci
             set
             {
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "OwnerTag" });
-                this.dirtyMask0 |= 0x80u;
+                this.dirtyMask0 |= FLD_MASK0_OWNERTAG;
                 this.ownerTag = value;
             }
         }
@@ -191,7 +191,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x10u) != 0))
+            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_DESCR) != 0))
             {
                 w.WriteAttributeString("descr", this.descr);
             }
@@ -211,15 +211,15 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("monPolDn", this.monPolDn);
             }
-            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x20u) != 0))
+            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_NAME) != 0))
             {
                 w.WriteAttributeString("name", this.name);
             }
-            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x40u) != 0))
+            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_OWNERKEY) != 0))
             {
                 w.WriteAttributeString("ownerKey", this.ownerKey);
             }
-            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x80u) != 0))
+            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_OWNERTAG) != 0))
             {
                 w.WriteAttributeString("ownerTag", this.ownerTag);
             }

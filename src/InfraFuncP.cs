@@ -73,7 +73,7 @@ namespace Calranex.Aci
                 // Validation runs before the field and change bit are set, so a rejected value
                 // changes nothing.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Descr" });
-                this.dirtyMask0 |= 0x10u;
+                this.dirtyMask0 |= FLD_MASK0_DESCR;
                 this.descr = value;
             }
         }
@@ -116,7 +116,7 @@ namespace Calranex.Aci
             set
             {
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Name" });
-                this.dirtyMask0 |= 0x20u;
+                this.dirtyMask0 |= FLD_MASK0_NAME;
                 this.name = value;
             }
         }
@@ -131,7 +131,7 @@ namespace Calranex.Aci
             set
             {
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "OwnerKey" });
-                this.dirtyMask0 |= 0x40u;
+                this.dirtyMask0 |= FLD_MASK0_OWNERKEY;
                 this.ownerKey = value;
             }
         }
@@ -146,7 +146,7 @@ namespace Calranex.Aci
             set
             {
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "OwnerTag" });
-                this.dirtyMask0 |= 0x80u;
+                this.dirtyMask0 |= FLD_MASK0_OWNERTAG;
                 this.ownerTag = value;
             }
         }
@@ -183,7 +183,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x10u) != 0))
+            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_DESCR) != 0))
             {
                 w.WriteAttributeString("descr", this.descr);
             }
@@ -203,15 +203,15 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("monPolDn", this.monPolDn);
             }
-            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x20u) != 0))
+            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_NAME) != 0))
             {
                 w.WriteAttributeString("name", this.name);
             }
-            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x40u) != 0))
+            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_OWNERKEY) != 0))
             {
                 w.WriteAttributeString("ownerKey", this.ownerKey);
             }
-            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x80u) != 0))
+            if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_OWNERTAG) != 0))
             {
                 w.WriteAttributeString("ownerTag", this.ownerTag);
             }

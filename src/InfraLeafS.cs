@@ -51,7 +51,7 @@ public class InfraLeafS : ManagedObject {
 	/// leaves both unchanged. An empty string is allowed here, unlike Name.
 	/// </summary>
 	[RegularExpression("^[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}$")]
-	public string Descr { get { return descr;} set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) {MemberName = "Descr"}); { dirtyMask0 |= 0x10; descr = value; } } }
+	public string Descr { get { return descr;} set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) {MemberName = "Descr"}); { dirtyMask0 |= FLD_MASK0_DESCR; descr = value; } } }
 
 	public string LcOwn { get { return lcOwn; } }
 
@@ -64,20 +64,20 @@ public class InfraLeafS : ManagedObject {
 	/// changing it changes the object's identity.
 	/// </summary>
 	[RegularExpression("^[\\-\\.:_a-zA-Z0-9]{1,64}$")]
-	public string Name { get { return name;} set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) {MemberName = "Name"}); { dirtyMask0 |= 0x20; name = value; } } }
+	public string Name { get { return name;} set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) {MemberName = "Name"}); { dirtyMask0 |= FLD_MASK0_NAME; name = value; } } }
 
 	[RegularExpression("^[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}$")]
-	public string OwnerKey { get { return ownerKey;} set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) {MemberName = "OwnerKey"}); { dirtyMask0 |= 0x40; ownerKey = value; } } }
+	public string OwnerKey { get { return ownerKey;} set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) {MemberName = "OwnerKey"}); { dirtyMask0 |= FLD_MASK0_OWNERKEY; ownerKey = value; } } }
 
 	[RegularExpression("^[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,64}$")]
-	public string OwnerTag { get { return ownerTag;} set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) {MemberName = "OwnerTag"}); { dirtyMask0 |= 0x80; ownerTag = value; } } }
+	public string OwnerTag { get { return ownerTag;} set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) {MemberName = "OwnerTag"}); { dirtyMask0 |= FLD_MASK0_OWNERTAG; ownerTag = value; } } }
 
 	/// <summary>
 	/// Only the exact strings "ALL" or "range" pass, and case matters; Type is also part of the
 	/// relative name.
 	/// </summary>
 	[RegularExpression("^(ALL|range)$")]
-	public string Type { get { return type;} set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) {MemberName = "Type"}); { dirtyMask0 |= 0x100; type = value; } } }
+	public string Type { get { return type;} set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) {MemberName = "Type"}); { dirtyMask0 |= FLD_MASK0_TYPE; type = value; } } }
 
 	public UInt16 Uid { get { return uid; } }
 
@@ -98,19 +98,19 @@ public class InfraLeafS : ManagedObject {
 		if (option==WriteXmlOption.Dirty && !IsDirty()) return;
 		w.WriteStartElement(localName);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
-		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10) != 0) w.WriteAttributeString("descr", descr);
+		if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DESCR) != 0) w.WriteAttributeString("descr", descr);
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x1) != 0) w.WriteAttributeString("dn", dn);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", monPolDn);
-		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x20) != 0) w.WriteAttributeString("name", name);
-		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x40) != 0) w.WriteAttributeString("ownerKey", ownerKey);
-		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x80) != 0) w.WriteAttributeString("ownerTag", ownerTag);
+		if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0) w.WriteAttributeString("name", name);
+		if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERKEY) != 0) w.WriteAttributeString("ownerKey", ownerKey);
+		if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) w.WriteAttributeString("ownerTag", ownerTag);
 		// When rn is unset, it falls back to the last path segment of dn. For example, dn
 		// "uni/infra/nprof-x/leaves-a-typ-range" gives rn "leaves-a-typ-range". The status
 		// attribute write shares this line, under bit 0x4.
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
-		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x100) != 0) w.WriteAttributeString("type", type);
+		if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TYPE) != 0) w.WriteAttributeString("type", type);
 		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		// Bit 0x8 covers every extra property as a group. Keys were stored with their first letter
 		// raised and are lowered again here, so names read by LoadFromXml round-trip.

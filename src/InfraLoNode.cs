@@ -59,7 +59,7 @@ public class InfraLoNode : ManagedObject {
 	/// The match is case-sensitive, so "True" is rejected.
 	/// </summary>
 	[RegularExpression("^(defaultValue|false|no|true|yes)$")]
-	public string IsOobNotInfra { get { return isOobNotInfra;} set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) {MemberName = "IsOobNotInfra"}); { dirtyMask0 |= 0x10; isOobNotInfra = value; } } }
+	public string IsOobNotInfra { get { return isOobNotInfra;} set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) {MemberName = "IsOobNotInfra"}); { dirtyMask0 |= FLD_MASK0_ISOOBNOTINFRA; isOobNotInfra = value; } } }
 
 	public string LcOwn { get { return lcOwn; } }
 
@@ -98,7 +98,7 @@ public class InfraLoNode : ManagedObject {
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x1) != 0) w.WriteAttributeString("dn", dn);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("gotFirstDiscoveryMessageFromBootmgr", gotFirstDiscoveryMessageFromBootmgr);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("hasReachedStableMembership", hasReachedStableMembership);
-		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10) != 0) w.WriteAttributeString("isOobNotInfra", isOobNotInfra);
+		if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ISOOBNOTINFRA) != 0) w.WriteAttributeString("isOobNotInfra", isOobNotInfra);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
 		// XmlConvert gives invariant, culture-independent number text, which matches the
 		// XmlConvert parsing used in LoadFromXml.

@@ -218,7 +218,7 @@ namespace Calranex.Aci {
             }
             // tDn follows the bit that its setter sets. That lets a changed target be sent in a
             // Dirty write.
-            if ( option != WriteXmlOption.Dirty || ( dirtyMask0 & 0x10u ) != 0 )
+            if ( option != WriteXmlOption.Dirty || ( dirtyMask0 & FLD_MASK0_TDN ) != 0 )
             {
             	w.WriteAttributeString("tDn", tDn);
             }

@@ -147,7 +147,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option) { w.WriteAttributeString("tType", TType);  }
             // The name is written even when null or empty, so an empty name is sent as an empty
             // attribute.
-            if ((WriteXmlOption.Dirty != option) || ((dirtyMask0 & 16u) != 0)) {  w.WriteAttributeString("tnCdpIfPolName", TnCdpIfPolName);  }
+            if ((WriteXmlOption.Dirty != option) || ((dirtyMask0 & FLD_MASK0_TNCDPIFPOLNAME) != 0)) {  w.WriteAttributeString("tnCdpIfPolName", TnCdpIfPolName);  }
             if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(uid));  }
             // Unknown attributes kept from loading are echoed back with their first letter lowered
             // again, so they round-trip.

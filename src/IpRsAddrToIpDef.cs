@@ -157,7 +157,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("tCl", this.tCl);
             }
             // Checks bit 16 (FLD_MASK0_TDN), not 8. Bit 8 is used for the extra properties below.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 16U) != 0U)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0U)
                 w.WriteAttributeString("tDn", this.tDn);
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("tType", this.tType);

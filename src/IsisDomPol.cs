@@ -23,7 +23,7 @@ public class IsisDomPol : ManagedObject {
 		get { return descr; }
 		// Validation runs before the mask and field change. A rejected value throws
 		// ValidationException and leaves both the old value and the dirty state untouched.
-		set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Descr" }); dirtyMask0 |= 0x10U; descr = value; }
+		set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Descr" }); dirtyMask0 |= FLD_MASK0_DESCR; descr = value; }
 	}
 	/// <summary>
 	/// Local owner (local, policy, implicit)
@@ -44,7 +44,7 @@ public class IsisDomPol : ManagedObject {
 	public string Mtu {
 		get { return mtu; }
 		// Mtu keeps the text form, so the value written to XML is exactly what was set.
-		set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Mtu" }); dirtyMask0 |= 0x20U; mtu = value; }
+		set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Mtu" }); dirtyMask0 |= FLD_MASK0_MTU; mtu = value; }
 	}
 	/// <summary>
 	/// (Write: May be set using a CreateOrModify method only. Can also be set using IMO.Set() method or explicit property assignment followed by a CreateOrModify invocation on the parent object.):Name
@@ -54,7 +54,7 @@ public class IsisDomPol : ManagedObject {
 		get { return name; }
 		// Name is the naming property. Changing it changes MakeRn, so the object is addressed as a
 		// different child.
-		set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Name" }); dirtyMask0 |= 0x40U; name = value; }
+		set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Name" }); dirtyMask0 |= FLD_MASK0_NAME; name = value; }
 	}
 	/// <summary>
 	/// (Write: May be set using a CreateOrModify method only. Can also be set using IMO.Set() method or explicit property assignment followed by a CreateOrModify invocation on the parent object.):Key used to resolve cross-naming-system conflicts
@@ -62,7 +62,7 @@ public class IsisDomPol : ManagedObject {
 	[RegularExpression(@"^[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}$")]
 	public string OwnerKey {
 		get { return ownerKey; }
-		set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "OwnerKey" }); dirtyMask0 |= 0x80U; ownerKey = value; }
+		set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "OwnerKey" }); dirtyMask0 |= FLD_MASK0_OWNERKEY; ownerKey = value; }
 	}
 	/// <summary>
 	/// (Write: May be set using a CreateOrModify method only. Can also be set using IMO.Set() method or explicit property assignment followed by a CreateOrModify invocation on the parent object.):Owner tag
@@ -70,7 +70,7 @@ public class IsisDomPol : ManagedObject {
 	[RegularExpression(@"^[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,64}$")]
 	public string OwnerTag {
 		get { return ownerTag; }
-		set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "OwnerTag" }); dirtyMask0 |= 0x100U; ownerTag = value; }
+		set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "OwnerTag" }); dirtyMask0 |= FLD_MASK0_OWNERTAG; ownerTag = value; }
 	}
 	/// <summary>
 	/// unique Id to be use by routing-infra protocols to identify a l3Context or a Virtual Routing and Forwarding (VRF) instance. Example: OverlayId in LISP, VpnID in BGP, vrfID in ISIS, etc
@@ -182,7 +182,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 	}
 	// A Dirty write with only Descr changed emits descr alone, plus dn, rn or status if their bits
 	// are set.
-	if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10U) != 0) {
+	if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DESCR) != 0) {
 		w.WriteAttributeString("descr", descr);
 	}
 	if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x1U) != 0) {
@@ -194,16 +194,16 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 	if (option == default(WriteXmlOption)) {
 		w.WriteAttributeString("modTs", modTs);
 	}
-	if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x20U) != 0) {
+	if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_MTU) != 0) {
 		w.WriteAttributeString("mtu", mtu);
 	}
-	if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x40U) != 0) {
+	if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0) {
 		w.WriteAttributeString("name", name);
 	}
-	if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x80U) != 0) {
+	if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERKEY) != 0) {
 		w.WriteAttributeString("ownerKey", ownerKey);
 	}
-	if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x100U) != 0) {
+	if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) {
 		w.WriteAttributeString("ownerTag", ownerTag);
 	}
 	if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2U) != 0) {

@@ -229,7 +229,7 @@ namespace Calranex.Aci
 				});
 				// Assigning the same value again still sets the bit, so the attribute is sent on
 				// the next Dirty write.
-				this.dirtyMask0 |= 0x10u;
+				this.dirtyMask0 |= FLD_MASK0_CTRL;
 				this.ctrl = value;
 			}
 		}
@@ -247,7 +247,7 @@ namespace Calranex.Aci
 				{
 					MemberName = "Descr"
 				});
-				this.dirtyMask0 |= 0x20u;
+				this.dirtyMask0 |= FLD_MASK0_DESCR;
 				this.descr = value;
 			}
 		}
@@ -273,7 +273,7 @@ namespace Calranex.Aci
 				{
 					MemberName = "MaxLinks"
 				});
-				this.dirtyMask0 |= 0x40u;
+				this.dirtyMask0 |= FLD_MASK0_MAXLINKS;
 				this.maxLinks = value;
 			}
 		}
@@ -291,7 +291,7 @@ namespace Calranex.Aci
 				{
 					MemberName = "MinLinks"
 				});
-				this.dirtyMask0 |= 0x80u;
+				this.dirtyMask0 |= FLD_MASK0_MINLINKS;
 				this.minLinks = value;
 			}
 		}
@@ -317,7 +317,7 @@ namespace Calranex.Aci
 				{
 					MemberName = "Mode"
 				});
-				this.dirtyMask0 |= 0x100u;
+				this.dirtyMask0 |= FLD_MASK0_MODE;
 				this.mode = value;
 			}
 		}
@@ -339,7 +339,7 @@ namespace Calranex.Aci
 				{
 					MemberName = "Name"
 				});
-				this.dirtyMask0 |= 0x200u;
+				this.dirtyMask0 |= FLD_MASK0_NAME;
 				this.name = value;
 			}
 		}
@@ -357,7 +357,7 @@ namespace Calranex.Aci
 				{
 					MemberName = "OwnerKey"
 				});
-				this.dirtyMask0 |= 0x400u;
+				this.dirtyMask0 |= FLD_MASK0_OWNERKEY;
 				this.ownerKey = value;
 			}
 		}
@@ -375,7 +375,7 @@ namespace Calranex.Aci
 				{
 					MemberName = "OwnerTag"
 				});
-				this.dirtyMask0 |= 0x800u;
+				this.dirtyMask0 |= FLD_MASK0_OWNERTAG;
 				this.ownerTag = value;
 			}
 		}
@@ -432,11 +432,11 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("childAction", this.childAction);
 			}
-			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 16u) != 0u))
+			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_CTRL) != 0u))
 			{
 				w.WriteAttributeString("ctrl", this.ctrl);
 			}
-			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 32u) != 0u))
+			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_DESCR) != 0u))
 			{
 				w.WriteAttributeString("descr", this.descr);
 			}
@@ -450,11 +450,11 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("lcOwn", this.lcOwn);
 			}
-			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 64u) != 0u))
+			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_MAXLINKS) != 0u))
 			{
 				w.WriteAttributeString("maxLinks", this.maxLinks);
 			}
-			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 128u) != 0u))
+			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_MINLINKS) != 0u))
 			{
 				w.WriteAttributeString("minLinks", this.minLinks);
 			}
@@ -462,19 +462,19 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("modTs", this.modTs);
 			}
-			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 256u) != 0u))
+			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_MODE) != 0u))
 			{
 				w.WriteAttributeString("mode", this.mode);
 			}
-			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 512u) != 0u))
+			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_NAME) != 0u))
 			{
 				w.WriteAttributeString("name", this.name);
 			}
-			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 1024u) != 0u))
+			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_OWNERKEY) != 0u))
 			{
 				w.WriteAttributeString("ownerKey", this.ownerKey);
 			}
-			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 2048u) != 0u))
+			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_OWNERTAG) != 0u))
 			{
 				w.WriteAttributeString("ownerTag", this.ownerTag);
 			}

@@ -324,7 +324,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("tCl", tCl);
             // Uses the same bit as FLD_MASK0_TDN (16), which the TDn setter raises.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 16) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0)
                 w.WriteAttributeString("tDn", tDn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("tType", tType);

@@ -21,7 +21,7 @@ public class OspfIfP : ManagedObject {
    	get {  return this.authKey; } 
    	set {  
    	   // AuthKey has no validation attribute, so any string is accepted and marked dirty.
-   	   this.dirtyMask0 |= 0x10; 
+   	   this.dirtyMask0 |= FLD_MASK0_AUTHKEY; 
    	   this.authKey = value;
    	}
    }
@@ -39,7 +39,7 @@ public class OspfIfP : ManagedObject {
    	   // Validation runs before the dirty bit and the field are set, so a rejected value throws
    	   // and leaves the object unchanged.
    	   System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) { MemberName = "AuthKeyId" } );
-   	   this.dirtyMask0 |= 0x20; 
+   	   this.dirtyMask0 |= FLD_MASK0_AUTHKEYID; 
    	   this.authKeyId = value;
    	}
    }
@@ -54,7 +54,7 @@ public class OspfIfP : ManagedObject {
    	get {  return this.authType; } 
    	set {  
    	   System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) { MemberName = "AuthType" } );
-   	   this.dirtyMask0 |= 0x40; 
+   	   this.dirtyMask0 |= FLD_MASK0_AUTHTYPE; 
    	   this.authType = value;
    	}
    }
@@ -73,7 +73,7 @@ public class OspfIfP : ManagedObject {
    	get {  return this.descr; } 
    	set {  
    	   System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) { MemberName = "Descr" } );
-   	   this.dirtyMask0 |= 0x80; 
+   	   this.dirtyMask0 |= FLD_MASK0_DESCR; 
    	   this.descr = value;
    	}
    }
@@ -94,7 +94,7 @@ public class OspfIfP : ManagedObject {
    	get {  return this.name; } 
    	set {  
    	   System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) { MemberName = "Name" } );
-   	   this.dirtyMask0 |= 0x100; 
+   	   this.dirtyMask0 |= FLD_MASK0_NAME; 
    	   this.name = value;
    	}
    }

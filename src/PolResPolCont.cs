@@ -84,7 +84,7 @@ namespace Calranex.Aci {
 			if( option != WriteXmlOption.Dirty || (dirtyMask0&0x1)!=0 ) w.WriteAttributeString("dn", dn);
 			if( option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
 			if( option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
-			if( option != WriteXmlOption.Dirty || (dirtyMask0&0x10)!=0 ) w.WriteAttributeString("name", name);
+			if( option != WriteXmlOption.Dirty || (dirtyMask0&FLD_MASK0_NAME)!=0 ) w.WriteAttributeString("name", name);
 			// If rn is empty but dn is set, rn is taken from dn's last segment. The pattern strips
 			// everything up to the final '/', so "uni/a/resPolCont" gives "resPolCont".
 			if( option != WriteXmlOption.Dirty || (dirtyMask0&0x2)!=0 ) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);

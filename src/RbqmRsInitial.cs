@@ -234,7 +234,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("status", this.status);
 			if(option == WriteXmlOption.All )
 				w.WriteAttributeString("tCl", this.tCl);
-			if( option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10 ) != 0)
+			if( option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN ) != 0)
 				w.WriteAttributeString("tDn", this.tDn);
 			if(option == WriteXmlOption.All )
 				w.WriteAttributeString("tType", this.tType);

@@ -64,7 +64,7 @@ namespace Calranex.Aci
                 // "defaultValue" or "unspecified" throws a ValidationException and leaves both
                 // unchanged.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Id" });
-                this.dirtyMask0 |= 16U;
+                this.dirtyMask0 |= FLD_MASK0_ID;
                 this.id = value;
             }
         }
@@ -120,7 +120,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("dn", this.dn);
             }
 
-            if ((option != WriteXmlOption.Dirty) || (0U != (this.dirtyMask0 & 16U))) {
+            if ((option != WriteXmlOption.Dirty) || (0U != (this.dirtyMask0 & FLD_MASK0_ID))) {
                 w.WriteAttributeString("id", this.id);
             }
 

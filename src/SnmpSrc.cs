@@ -177,19 +177,19 @@ public class SnmpSrc:ManagedObject
         }
         // Under Dirty, each writable attribute is emitted only if its mask bit is set; All and any
         // other option emit all of them.
-        if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10) != 0) {
+        if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DESCR) != 0) {
             w.WriteAttributeString("descr", descr);
         }
         if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x1) != 0) {
             w.WriteAttributeString("dn", dn);
         }
-        if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x20) != 0) {
+        if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_INCL) != 0) {
             w.WriteAttributeString("incl", incl);
         }
         if(option == WriteXmlOption.All) {
             w.WriteAttributeString("lcOwn", lcOwn);
         }
-        if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x40) != 0) {
+        if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_MINSEV) != 0) {
             w.WriteAttributeString("minSev", minSev);
         }
         if(option == WriteXmlOption.All) {
@@ -198,7 +198,7 @@ public class SnmpSrc:ManagedObject
         if(option == WriteXmlOption.All) {
             w.WriteAttributeString("monPolDn", monPolDn);
         }
-        if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x80) != 0) {
+        if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0) {
             w.WriteAttributeString("name", name);
         }
         if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) {

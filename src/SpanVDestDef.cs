@@ -175,7 +175,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("childAction", childAction);
 
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10U) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DESCR) != 0)
                 w.WriteAttributeString("descr", descr);
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x1U) != 0)
@@ -196,13 +196,13 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("monPolDn", monPolDn);
 
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x20U) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0)
                 w.WriteAttributeString("name", name);
 
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x40U) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERKEY) != 0)
                 w.WriteAttributeString("ownerKey", ownerKey);
 
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x80U) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0)
                 w.WriteAttributeString("ownerTag", ownerTag);
 
             // If rn is empty it is taken from the last path segment of dn. For example, a dn of

@@ -145,7 +145,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("childAction", childAction);
 
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10U) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DESCR) != 0)
                 w.WriteAttributeString("descr", descr);
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x1U) != 0)
@@ -160,13 +160,13 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("monPolDn", monPolDn);
 
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x20U) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0)
                 w.WriteAttributeString("name", name);
 
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x40U) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERKEY) != 0)
                 w.WriteAttributeString("ownerKey", ownerKey);
 
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x80U) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0)
                 w.WriteAttributeString("ownerTag", ownerTag);
 
             // A missing rn is derived from the text after the last '/' in dn. For example,

@@ -231,14 +231,12 @@ namespace Calranex.Aci {
             if ((option == Calranex.Aci.WriteXmlOption.All)) {
                 w.WriteAttributeString("childAction", this.childAction);
 			}
-            // The literal 16 here must match FLD_MASK0_DESCR. The same rule applies to 32, 64, 128
-            // and 256 below.
             if ((option != Calranex.Aci.WriteXmlOption.Dirty) 
-                        || ((this.dirtyMask0 & 16u) != 0u)) {
+                        || ((this.dirtyMask0 & FLD_MASK0_DESCR) != 0u)) {
                 w.WriteAttributeString("descr", this.descr);
 			}
             if ((option != Calranex.Aci.WriteXmlOption.Dirty) 
-                        || ((this.dirtyMask0 & 32u) != 0u)) {
+                        || ((this.dirtyMask0 & FLD_MASK0_DIR) != 0u)) {
                 w.WriteAttributeString("dir", this.dir);
 			}
             if ((option != Calranex.Aci.WriteXmlOption.Dirty) 
@@ -263,15 +261,15 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("monPolDn", this.monPolDn);
 			}
             if ((option != Calranex.Aci.WriteXmlOption.Dirty) 
-                        || ((this.dirtyMask0 & 64u) != 0u)) {
+                        || ((this.dirtyMask0 & FLD_MASK0_NAME) != 0u)) {
                 w.WriteAttributeString("name", this.name);
 			}
             if ((option != Calranex.Aci.WriteXmlOption.Dirty) 
-                        || ((this.dirtyMask0 & 128u) != 0u)) {
+                        || ((this.dirtyMask0 & FLD_MASK0_OWNERKEY) != 0u)) {
                 w.WriteAttributeString("ownerKey", this.ownerKey);
 			}
             if ((option != Calranex.Aci.WriteXmlOption.Dirty) 
-                        || ((this.dirtyMask0 & 256u) != 0u)) {
+                        || ((this.dirtyMask0 & FLD_MASK0_OWNERTAG) != 0u)) {
                 w.WriteAttributeString("ownerTag", this.ownerTag);
 			}
             if ((option != Calranex.Aci.WriteXmlOption.Dirty) 

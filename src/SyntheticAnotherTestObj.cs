@@ -224,12 +224,12 @@ namespace Calranex.Aci {
             // Read-only values such as childAction, lcOwn, modTs and uid go out only with All and
             // never in a Dirty write.
             if(option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
-            if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x10)) w.WriteAttributeString("descr", descr);
+            if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_DESCR)) w.WriteAttributeString("descr", descr);
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x01)) w.WriteAttributeString("dn", dn);
-            if((option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x20)) && !xtraProperty.ContainsKey("Id")) w.WriteAttributeString("id", XmlConvert.ToString(id));
+            if((option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_ID)) && !xtraProperty.ContainsKey("Id")) w.WriteAttributeString("id", XmlConvert.ToString(id));
             if(option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
             if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
-            if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x40)) w.WriteAttributeString("name", name);
+            if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_NAME)) w.WriteAttributeString("name", name);
             // When rn is unset but dn is known, rn becomes the text after the last slash; dn
             // "a/b/anothertestobj-7" gives "anothertestobj-7".
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x02)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);

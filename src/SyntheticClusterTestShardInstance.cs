@@ -253,13 +253,13 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) w.WriteAttributeString("replica", replica);
             // An unset rn is taken from the last segment of dn.
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x02)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
-            if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x10)) w.WriteAttributeString("shard", shard);
+            if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_SHARD)) w.WriteAttributeString("shard", shard);
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x04))
             w.WriteAttributeString("status", status);
-            if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x20)) w.WriteAttributeString("svc", svc);
+            if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_SVC)) w.WriteAttributeString("svc", svc);
             // XmlConvert writes the number in invariant, culture-independent form, the same form
             // ToUInt32 reads back on load.
-            if((option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x40)) && !xtraProperty.ContainsKey("SystemId")) w.WriteAttributeString("systemId", XmlConvert.ToString(systemId));
+            if((option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_SYSTEMID)) && !xtraProperty.ContainsKey("SystemId")) w.WriteAttributeString("systemId", XmlConvert.ToString(systemId));
             if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x08)) {
                 foreach (string key in xtraProperty.Keys) {

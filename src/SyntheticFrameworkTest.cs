@@ -380,7 +380,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 1) != 0) {
             w.WriteAttributeString("dn", dn);
             }
-            if ((WriteXmlOption.Dirty != option || (dirtyMask0 & 16) != 0) && !xtraProperty.ContainsKey("Id")) {
+            if ((WriteXmlOption.Dirty != option || (dirtyMask0 & FLD_MASK0_ID) != 0) && !xtraProperty.ContainsKey("Id")) {
             w.WriteAttributeString("id", XmlConvert.ToString(id));
             }
             if (WriteXmlOption.All == option) {
@@ -389,10 +389,10 @@ namespace Calranex.Aci
             if (WriteXmlOption.All == option) {
             w.WriteAttributeString("modTs", modTs);
             }
-            if (WriteXmlOption.Dirty != option || (dirtyMask0 & 32) != 0) {
+            if (WriteXmlOption.Dirty != option || (dirtyMask0 & FLD_MASK0_NAME) != 0) {
             w.WriteAttributeString("name", name);
             }
-            if ((WriteXmlOption.Dirty != option || (dirtyMask0 & 64) != 0) && !xtraProperty.ContainsKey("P1")) {
+            if ((WriteXmlOption.Dirty != option || (dirtyMask0 & FLD_MASK0_P1) != 0) && !xtraProperty.ContainsKey("P1")) {
             w.WriteAttributeString("p1", XmlConvert.ToString(p1));
             }
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 2) != 0) {
@@ -403,10 +403,10 @@ namespace Calranex.Aci
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 4) != 0) {
             w.WriteAttributeString("status", status);
             }
-            if (WriteXmlOption.Dirty != option || (dirtyMask0 & 128) != 0) {
+            if (WriteXmlOption.Dirty != option || (dirtyMask0 & FLD_MASK0_STRINGDELIM) != 0) {
             w.WriteAttributeString("stringDelim", stringDelim);
             }
-            if (WriteXmlOption.Dirty != option || (dirtyMask0 & 256) != 0) {
+            if (WriteXmlOption.Dirty != option || (dirtyMask0 & FLD_MASK0_TESTNAME) != 0) {
             w.WriteAttributeString("testName", testName);
             }
             if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) {

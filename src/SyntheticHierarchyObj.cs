@@ -287,13 +287,13 @@ namespace Calranex.Aci
             if (WriteXmlOption.All == option) {
             w.WriteAttributeString("childAction", childAction);
             }
-            if (WriteXmlOption.Dirty != option || (dirtyMask0 & 16) != 0) {
+            if (WriteXmlOption.Dirty != option || (dirtyMask0 & FLD_MASK0_DESCR) != 0) {
             w.WriteAttributeString("descr", descr);
             }
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 1) != 0) {
             w.WriteAttributeString("dn", dn);
             }
-            if ((WriteXmlOption.Dirty != option || (dirtyMask0 & 32) != 0) && !xtraProperty.ContainsKey("Id")) {
+            if ((WriteXmlOption.Dirty != option || (dirtyMask0 & FLD_MASK0_ID) != 0) && !xtraProperty.ContainsKey("Id")) {
             w.WriteAttributeString("id", XmlConvert.ToString(id));
             }
             if (WriteXmlOption.All == option) {
@@ -302,7 +302,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.All == option) {
             w.WriteAttributeString("modTs", modTs);
             }
-            if (WriteXmlOption.Dirty != option || (dirtyMask0 & 64) != 0) {
+            if (WriteXmlOption.Dirty != option || (dirtyMask0 & FLD_MASK0_NAME) != 0) {
             w.WriteAttributeString("name", name);
             }
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 2) != 0) {

@@ -280,7 +280,7 @@ public class SyntheticRsUnenfPolicy : ManagedObject {
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("tCl", this.tCl);
 			}
-			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 16) != 0)) {
+			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_TDN) != 0)) {
 				w.WriteAttributeString("tDn", this.tDn);
 			}
 			if (option == WriteXmlOption.All) {

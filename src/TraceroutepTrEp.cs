@@ -341,7 +341,7 @@ namespace Calranex.Aci{
                     // Bit values match the FLD_MASK0_ constants: adminSt 16, descr 32, name 64,
                     // ownerKey 128, ownerTag 256, payloadSz 512. Bits 1, 2, 4 and 8 cover dn, rn,
                     // status and the extra properties.
-                    if (option != WriteXmlOption.Dirty || (dirtyMask0 & 16u) != 0)
+                    if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ADMINST) != 0)
                     {
                         w.WriteAttributeString("adminSt", adminSt );
                     }
@@ -351,7 +351,7 @@ namespace Calranex.Aci{
                         w.WriteAttributeString("childAction", childAction );
                     }
 
-                    if (option != WriteXmlOption.Dirty || (dirtyMask0 & 32u) != 0)
+                    if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DESCR) != 0)
                     {
                         w.WriteAttributeString("descr", descr );
                     }
@@ -381,22 +381,22 @@ namespace Calranex.Aci{
                         w.WriteAttributeString("monPolDn", monPolDn );
                     }
 
-                    if (option != WriteXmlOption.Dirty || (dirtyMask0 & 64u) != 0)
+                    if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0)
                     {
                         w.WriteAttributeString("name", name );
                     }
 
-                    if (option != WriteXmlOption.Dirty || (dirtyMask0 & 128u) != 0)
+                    if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERKEY) != 0)
                     {
                         w.WriteAttributeString("ownerKey", ownerKey );
                     }
 
-                    if (option != WriteXmlOption.Dirty || (dirtyMask0 & 256u) != 0)
+                    if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0)
                     {
                         w.WriteAttributeString("ownerTag", ownerTag );
                     }
 
-                    if (option != WriteXmlOption.Dirty || (dirtyMask0 & 512u) != 0)
+                    if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_PAYLOADSZ) != 0)
                     {
                         w.WriteAttributeString("payloadSz", payloadSz );
                     }

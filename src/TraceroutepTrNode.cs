@@ -362,7 +362,7 @@ public class TraceroutepTrNode : ManagedObject {
             w.WriteStartElement(localName);
             // Bits 0x1 to 0x8 are tested for dn, rn, status and extra properties; this class sets
             // only 0x10 to 0x200 itself, so the low bits come from the base class.
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x10) != 0))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_ADMINST) != 0))
             {
                 w.WriteAttributeString("adminSt", adminSt);
             }
@@ -371,7 +371,7 @@ public class TraceroutepTrNode : ManagedObject {
             {
                 w.WriteAttributeString("childAction", childAction);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x20) != 0))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_DESCR) != 0))
             {
                 w.WriteAttributeString("descr", descr);
             }
@@ -395,7 +395,7 @@ public class TraceroutepTrNode : ManagedObject {
             {
                 w.WriteAttributeString("monPolDn", monPolDn);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x40) != 0))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_NAME) != 0))
             {
                 w.WriteAttributeString("name", name);
             }
@@ -403,15 +403,15 @@ public class TraceroutepTrNode : ManagedObject {
             {
                 w.WriteAttributeString("operState", operState);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x80) != 0))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_OWNERKEY) != 0))
             {
                 w.WriteAttributeString("ownerKey", ownerKey);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x100) != 0))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_OWNERTAG) != 0))
             {
                 w.WriteAttributeString("ownerTag", ownerTag);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x200) != 0))
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_PAYLOADSZ) != 0))
             {
                 w.WriteAttributeString("payloadSz", payloadSz);
             }

@@ -297,11 +297,11 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("name", name);
             }
             
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000010u) != 0) {
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERKEY) != 0) {
                 w.WriteAttributeString("ownerKey", ownerKey);
             }
             
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000020u) != 0) {
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) {
                 w.WriteAttributeString("ownerTag", ownerTag);
             }
             
@@ -323,7 +323,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
             }
             
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000040u) != 0) {
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_VENDOR) != 0) {
                 w.WriteAttributeString("vendor", vendor);
             }
             

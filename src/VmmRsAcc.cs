@@ -316,7 +316,7 @@ namespace Calranex.Aci {
             
             // tDn is the attribute that carries a change to the relation target in dirty output,
             // because its setter sets bit 0x10.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000010u) != 0) {
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0) {
                 w.WriteAttributeString("tDn", tDn);
             }
             

@@ -86,7 +86,7 @@ namespace Calranex.Aci{
 		/// and leaves both the field and the dirty mask unchanged.
 		/// </summary>
 		[RegularExpression(@"^[\-\.:_a-zA-Z0-9]{0,64}$")]
-		public string TnL2InstPolName { get { return this.tnL2InstPolName;} set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "TnL2InstPolName" });this.tnL2InstPolName = value; this.dirtyMask0 |= 16; }}
+		public string TnL2InstPolName { get { return this.tnL2InstPolName;} set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "TnL2InstPolName" });this.tnL2InstPolName = value; this.dirtyMask0 |= FLD_MASK0_TNL2INSTPOLNAME; }}
 		public ushort Uid { get { return this.uid;}}
 		public VmmRsDefaultL2InstPol() {
 		}
@@ -167,7 +167,7 @@ namespace Calranex.Aci{
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("tType", this.tType);
 			}
-			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 16) != 0) {
+			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TNL2INSTPOLNAME) != 0) {
 				w.WriteAttributeString("tnL2InstPolName", this.tnL2InstPolName == null? "": this.tnL2InstPolName);
 			}
 			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {

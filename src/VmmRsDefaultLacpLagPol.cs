@@ -83,7 +83,7 @@ namespace Calranex.Aci{
 		/// leaves the field and the mask untouched.
 		/// </summary>
 		[RegularExpression(@"^[\-\.:_a-zA-Z0-9]{0,64}$")]
-		public string TnLacpLagPolName { get { return this.tnLacpLagPolName;} set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "TnLacpLagPolName" });this.tnLacpLagPolName = value; this.dirtyMask0 |= 16; }}
+		public string TnLacpLagPolName { get { return this.tnLacpLagPolName;} set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "TnLacpLagPolName" });this.tnLacpLagPolName = value; this.dirtyMask0 |= FLD_MASK0_TNLACPLAGPOLNAME; }}
 		public ushort Uid { get { return this.uid;}}
 		public VmmRsDefaultLacpLagPol() {
 		}
@@ -164,7 +164,7 @@ namespace Calranex.Aci{
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("tType", this.tType);
 			}
-			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 16) != 0) {
+			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TNLACPLAGPOLNAME) != 0) {
 				w.WriteAttributeString("tnLacpLagPolName", this.tnLacpLagPolName == null? "": this.tnLacpLagPolName);
 			}
 			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {

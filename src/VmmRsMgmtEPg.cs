@@ -147,7 +147,7 @@ namespace Calranex.Aci
 
 			// The bit tested here must stay equal to FLD_MASK0_TDN, or TDn changes will be left
 			// out of Dirty writes.
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000010u) != 0) w.WriteAttributeString("tDn", this.tDn);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0) w.WriteAttributeString("tDn", this.tDn);
 
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tType", this.tType);
 

@@ -149,7 +149,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", this.childAction);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000001u) != 0) w.WriteAttributeString("dn", this.dn);
 			// The bit tested here must stay equal to FLD_MASK0_EPGDEPLPREF.
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000010u) != 0) w.WriteAttributeString("epgDeplPref", this.epgDeplPref);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_EPGDEPLPREF) != 0) w.WriteAttributeString("epgDeplPref", this.epgDeplPref);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("forceResolve", this.forceResolve);
 
 			if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", this.lcOwn);
@@ -171,8 +171,7 @@ namespace Calranex.Aci
 
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", this.tCl);
 
-			// Tests 0x20, which is FLD_MASK0_TDN in this class and not 0x10.
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000020u) != 0) w.WriteAttributeString("tDn", this.tDn);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0) w.WriteAttributeString("tDn", this.tDn);
 
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tType", this.tType);
 

@@ -86,7 +86,7 @@ namespace Calranex.Aci
 				{
 					MemberName = "Descr"
 				});
-				this.dirtyMask0 |= 16u;
+				this.dirtyMask0 |= FLD_MASK0_DESCR;
 				this.descr = value;
 			}
 			get
@@ -128,7 +128,7 @@ namespace Calranex.Aci
 				{
 					MemberName = "Name"
 				});
-				this.dirtyMask0 |= 32u;
+				this.dirtyMask0 |= FLD_MASK0_NAME;
 				this.name = value;
 			}
 			get
@@ -145,7 +145,7 @@ namespace Calranex.Aci
 				{
 					MemberName = "OwnerKey"
 				});
-				this.dirtyMask0 |= 64u;
+				this.dirtyMask0 |= FLD_MASK0_OWNERKEY;
 				this.ownerKey = value;
 			}
 			get
@@ -166,7 +166,7 @@ namespace Calranex.Aci
 				{
 					MemberName = "OwnerTag"
 				});
-				this.dirtyMask0 |= 128u;
+				this.dirtyMask0 |= FLD_MASK0_OWNERTAG;
 				this.ownerTag = value;
 			}
 			get
@@ -217,7 +217,7 @@ namespace Calranex.Aci
 			// Write rule per attribute: All writes everything; Dirty writes only fields whose bit
 			// is set; any other option writes the settable fields and the identity fields but
 			// leaves out the read-only status fields, which are guarded by option == All.
-			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 16u) != 0u)
+			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_DESCR) != 0u)
 			{
 				w.WriteAttributeString("descr", this.descr);
 			}
@@ -239,15 +239,15 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("monPolDn", this.monPolDn);
 			}
-			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 32u) != 0u)
+			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_NAME) != 0u)
 			{
 				w.WriteAttributeString("name", this.name);
 			}
-			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 64u) != 0u)
+			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_OWNERKEY) != 0u)
 			{
 				w.WriteAttributeString("ownerKey", this.ownerKey);
 			}
-			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 128u) != 0u)
+			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_OWNERTAG) != 0u)
 			{
 				w.WriteAttributeString("ownerTag", this.ownerTag);
 			}

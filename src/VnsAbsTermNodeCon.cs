@@ -228,7 +228,7 @@ namespace Calranex.Aci
 				{
 					MemberName = "Descr"
 				});
-				this.dirtyMask0 |= 16u;
+				this.dirtyMask0 |= FLD_MASK0_DESCR;
 				this.descr = value;
 			}
 		}
@@ -276,7 +276,7 @@ namespace Calranex.Aci
 				{
 					MemberName = "Name"
 				});
-				this.dirtyMask0 |= 32u;
+				this.dirtyMask0 |= FLD_MASK0_NAME;
 				this.name = value;
 			}
 		}
@@ -294,7 +294,7 @@ namespace Calranex.Aci
 				{
 					MemberName = "OwnerKey"
 				});
-				this.dirtyMask0 |= 64u;
+				this.dirtyMask0 |= FLD_MASK0_OWNERKEY;
 				this.ownerKey = value;
 			}
 		}
@@ -312,7 +312,7 @@ namespace Calranex.Aci
 				{
 					MemberName = "OwnerTag"
 				});
-				this.dirtyMask0 |= 128u;
+				this.dirtyMask0 |= FLD_MASK0_OWNERTAG;
 				this.ownerTag = value;
 			}
 		}
@@ -381,7 +381,7 @@ namespace Calranex.Aci
 			}
 			// Bits 1, 2, 4 and 8 stand for dn, rn, status and the extra properties, and are set
 			// outside this class. Bits 16 to 128 are set by the setters here.
-			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 16u) != 0u)
+			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_DESCR) != 0u)
 			{
 				w.WriteAttributeString("descr", this.descr);
 			}
@@ -401,15 +401,15 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("monPolDn", this.monPolDn);
 			}
-			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 32u) != 0u)
+			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_NAME) != 0u)
 			{
 				w.WriteAttributeString("name", this.name);
 			}
-			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 64u) != 0u)
+			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_OWNERKEY) != 0u)
 			{
 				w.WriteAttributeString("ownerKey", this.ownerKey);
 			}
-			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 128u) != 0u)
+			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_OWNERTAG) != 0u)
 			{
 				w.WriteAttributeString("ownerTag", this.ownerTag);
 			}

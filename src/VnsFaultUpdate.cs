@@ -173,7 +173,7 @@ namespace Calranex.Aci {
             if (option!=WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004U ) != 0) {
                 w.WriteAttributeString("status", status);
             }
-            if (option!=WriteXmlOption.Dirty || (dirtyMask0 & 0x00000010U ) != 0) {
+            if (option!=WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN ) != 0) {
                 w.WriteAttributeString("tDn", tDn);
             }
             if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {

@@ -85,7 +85,7 @@ namespace Calranex.Aci
                 // Validation runs before the dirty bit and the field are set, so a rejected value
                 // leaves both unchanged.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Cardinality" });
-		        dirtyMask0 |= 0x10U;
+		        dirtyMask0 |= FLD_MASK0_CARDINALITY;
 		        cardinality = value; 
 			}
 		}
@@ -129,7 +129,7 @@ namespace Calranex.Aci
 		    {
 
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "CtrctNameOrLbl" });
-                      dirtyMask0 |= 0x20U;
+                      dirtyMask0 |= FLD_MASK0_CTRCTNAMEORLBL;
 		        ctrctNameOrLbl = value; 
 			}
 		}
@@ -149,7 +149,7 @@ namespace Calranex.Aci
 		    {
 
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "DevCtxLbl" });
-                      dirtyMask0 |= 0x40U;
+                      dirtyMask0 |= FLD_MASK0_DEVCTXLBL;
 		        devCtxLbl = value; 
 			}
 		}
@@ -189,7 +189,7 @@ namespace Calranex.Aci
 		    {
 
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "GraphNameOrLbl" });
-                      dirtyMask0 |= 0x80U;
+                      dirtyMask0 |= FLD_MASK0_GRAPHNAMEORLBL;
 		        graphNameOrLbl = value; 
 			}
 		}
@@ -205,7 +205,7 @@ namespace Calranex.Aci
 		    {
 
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Key" });
-                      dirtyMask0 |= 0x100U;
+                      dirtyMask0 |= FLD_MASK0_KEY;
 		        key = value; 
 			}
 		}
@@ -229,7 +229,7 @@ namespace Calranex.Aci
 		    {
 
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Locked" });
-		        dirtyMask0 |= 0x200U;
+		        dirtyMask0 |= FLD_MASK0_LOCKED;
 		        locked = value; 
 			}
 		}
@@ -273,7 +273,7 @@ namespace Calranex.Aci
 		    {
 
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Name" });
-                dirtyMask0 |= 0x400U;
+                dirtyMask0 |= FLD_MASK0_NAME;
 		        name = value; 
 			}
 		}
@@ -289,7 +289,7 @@ namespace Calranex.Aci
 		    {
 
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "NodeNameOrLbl" });
-                      dirtyMask0 |= 0x800U;
+                      dirtyMask0 |= FLD_MASK0_NODENAMEORLBL;
 		        nodeNameOrLbl = value; 
 			}
 		}
@@ -306,7 +306,7 @@ namespace Calranex.Aci
 		    {
 
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "ScopedBy" });
-                dirtyMask0 |= 0x1000U;
+                dirtyMask0 |= FLD_MASK0_SCOPEDBY;
 		        scopedBy = value; 
 			}
 		}

@@ -212,7 +212,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("configSt", configSt);
             }
             // Any option other than Dirty writes descr; under Dirty only a set 0x10 bit does.
-            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x10U) > 0U))
+            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & FLD_MASK0_DESCR) > 0U))
             {
                 w.WriteAttributeString("descr", descr);
             }
@@ -232,7 +232,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("monPolDn", monPolDn);
             }
-            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x20U) > 0U))
+            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & FLD_MASK0_NAME) > 0U))
             {
                 w.WriteAttributeString("name", name);
             }

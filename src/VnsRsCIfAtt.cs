@@ -262,7 +262,7 @@ namespace Calranex.Aci
             }
             // tDn is the naming attribute, so it goes out whenever its bit 0x10 is set, even if
             // nothing else changed.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10u) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0)
                 w.WriteAttributeString("tDn", tDn);
             if (option == WriteXmlOption.All)
             {

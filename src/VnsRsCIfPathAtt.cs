@@ -247,7 +247,7 @@ namespace Calranex.Aci
             }
             // Here tDn is a plain read-write attribute rather than part of the name, yet it uses
             // the same 0x10 bit.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10u) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0)
                 w.WriteAttributeString("tDn", tDn);
             if (option == WriteXmlOption.All)
             {

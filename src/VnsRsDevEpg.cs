@@ -577,7 +577,7 @@ namespace Calranex.Aci {
 			/* TCl */ 
 			if(option == WriteXmlOption.All) w.WriteAttributeString("tCl", this.tCl);
 			/* TDn */ 
-			if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x00000010) != 0)
+			if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TDN) != 0)
 				w.WriteAttributeString("tDn", this.tDn);
 			/* TType */ 
 			if(option == WriteXmlOption.All) w.WriteAttributeString("tType", this.tType);

@@ -223,7 +223,7 @@ namespace Calranex.Aci
             w.WriteAttributeString("status", this.status);
             if ( option == WriteXmlOption.All  )
                 w.WriteAttributeString("tCl", this.tCl);
-            if ((option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && ((this.dirtyMask0 & 16u) != 0u))) )
+            if ((option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && ((this.dirtyMask0 & FLD_MASK0_TDN) != 0u))) )
             w.WriteAttributeString("tDn", this.tDn);
             if ( option == WriteXmlOption.All  )
                 w.WriteAttributeString("tType", this.tType);

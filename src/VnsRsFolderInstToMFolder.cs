@@ -445,7 +445,7 @@ new AciPropertyMeta[] { DnMeta, ForceResolveMeta, LcOwnMeta, ModTsMeta, MonPolDn
             w.WriteAttributeString("tCl", tCl);
         }
         // tDn is the naming key. This bit is the one set by the TDn setter.
-        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10) != 0) {
+        if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0) {
             w.WriteAttributeString("tDn", tDn);
         }
         if (option == WriteXmlOption.All) {

@@ -269,7 +269,7 @@ namespace Calranex.Aci
         w.WriteAttributeString("status", status);
       if (option == WriteXmlOption.All)
         w.WriteAttributeString("tCl", tCl);
-      if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x10) != 0))
+      if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_TDN) != 0))
         w.WriteAttributeString("tDn", tDn);
       if (option == WriteXmlOption.All)
         w.WriteAttributeString("tType", tType);

@@ -115,7 +115,7 @@ namespace Calranex.Aci
             // assigns the field directly and leaves the mask alone.
             set
             {
-                this.dirtyMask0 |= 0x10u;
+                this.dirtyMask0 |= FLD_MASK0_TDN;
                 this.tDn = value;
             }
         }

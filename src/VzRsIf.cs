@@ -326,9 +326,7 @@ public class VzRsIf : ManagedObject {
             w.WriteAttributeString("monPolDn", monPolDn);
         }
 
-        // 16u is FLD_MASK0_PRIO written as a literal. If the constant changes, this test must
-        // change with it.
-        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 16u) != 0) {
+        if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_PRIO) != 0) {
             w.WriteAttributeString("prio", prio);
         }
 
@@ -358,8 +356,8 @@ public class VzRsIf : ManagedObject {
             w.WriteAttributeString("tCl", tCl);
         }
 
-        // 32u is FLD_MASK0_TDN, the bit set by the TDn setter.
-        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 32u) != 0) {
+        // FLD_MASK0_TDN is the bit set by the TDn setter.
+        if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0) {
             w.WriteAttributeString("tDn", tDn);
         }
 

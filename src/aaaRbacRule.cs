@@ -187,9 +187,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("childAction", childAction);
             }
 
-            // The mask constants are not used here, so these literal bits must stay equal to the
-            // FLD_MASK0_* values declared above.
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x10) != 0)) {
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_DESCR) != 0)) {
                 w.WriteAttributeString("descr", descr);
             }
 
@@ -197,7 +195,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("dn", dn);
             }
 
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x20) != 0)) {
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_DOMAIN) != 0)) {
                 w.WriteAttributeString("domain", domain);
             }
 
@@ -211,19 +209,19 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("modTs", modTs);
             }
 
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x40) != 0)) {
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_NAME) != 0)) {
                 w.WriteAttributeString("name", name);
             }
 
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x80) != 0)) {
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_OBJECTDN) != 0)) {
                 w.WriteAttributeString("objectDn", objectDn);
             }
 
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x100) != 0)) {
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_OWNERKEY) != 0)) {
                 w.WriteAttributeString("ownerKey", ownerKey);
             }
 
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x200) != 0)) {
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_OWNERTAG) != 0)) {
                 w.WriteAttributeString("ownerTag", ownerTag);
             }
 

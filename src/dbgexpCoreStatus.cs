@@ -172,7 +172,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("modTs", this.modTs);
 			}
 
-			if (((WriteXmlOption.Dirty != option) || ((dirtyMask0 & 0x10U) != 0)) && !xtraProperty.ContainsKey("NodeId"))
+			if (((WriteXmlOption.Dirty != option) || ((dirtyMask0 & FLD_MASK0_NODEID) != 0)) && !xtraProperty.ContainsKey("NodeId"))
 			{
 				w.WriteAttributeString("nodeId", XmlConvert.ToString(this.nodeId));
 			}
