@@ -17,7 +17,7 @@ namespace Calranex.Aci {
 		/// Fail - fail connection on invalid certificate
 		/// Ignore - accept invalid certificate 
 		/// </summary>
-		private static InvalidCertificateHandling invalidCertificateAction = InvalidCertificateHandling.Ignore;
+		private static InvalidCertificateHandling invalidCertificateAction = InvalidCertificateHandling.Default;
 
 
 		private static RemoteCertificateValidationCallback failCallback = delegate(object sender, X509Certificate certification, X509Chain chain, SslPolicyErrors sslPolicyErrors) {

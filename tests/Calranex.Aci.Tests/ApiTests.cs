@@ -120,6 +120,7 @@ namespace Calranex.Aci.Tests {
 		[Fact]
 		public void CertificatePolicySetsTheValidationCallback() {
 			try {
+				Assert.Equal(ServerCertificateHandling.InvalidCertificateHandling.Default, ServerCertificateHandling.InvalidCertificateAction);
 				ServerCertificateHandling.InvalidCertificateAction = ServerCertificateHandling.InvalidCertificateHandling.Fail;
 				var fail = ServicePointManager.ServerCertificateValidationCallback;
 				Assert.False(fail(null, null, null, SslPolicyErrors.RemoteCertificateChainErrors));
