@@ -276,7 +276,7 @@ namespace Calranex.Aci
 				if (option != Calranex.Aci.WriteXmlOption.Dirty || (0U != (this.dirtyMask0 & 4U))) { w.WriteAttributeString("status", this.status); }
 				if ((option == Calranex.Aci.WriteXmlOption.All)) { w.WriteAttributeString("subject", this.subject); }
 				if (option != Calranex.Aci.WriteXmlOption.Dirty || (0U != (this.dirtyMask0 & FLD_MASK0_TYPE))) { w.WriteAttributeString("type", this.type); }
-				if ((option == Calranex.Aci.WriteXmlOption.All)) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
+				if ((option == Calranex.Aci.WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
 				// Bit 8 covers every extra attribute as one group, so they are written all
 				// together or not at all.
 				if (option != Calranex.Aci.WriteXmlOption.Dirty || (0U != (this.dirtyMask0 & 8U)))

@@ -80,6 +80,7 @@ namespace Calranex.Aci.Tests {
 			Assert.Contains("uid=\"70000\"", xml);
 			Assert.Contains("seg=\"x1\"", xml);
 			Assert.DoesNotContain("uid=\"0\"", xml);
+			Assert.Contains("uid=\"70000\"", Read<FaultInst>("<faultInst code=\"F0532\" uid=\"70000\"/>").ToXml());
 
 			foreach (string value in new[] { "1", "2" }) {
 				XmlReader r = XmlReader.Create(new StringReader("<fvCtx name=\"v\" colour=\"" + value + "\"/>"));
