@@ -329,14 +329,14 @@ namespace Calranex.Aci
         #region "Helpers"
 
         /// <summary>
-        /// An explicit rn wins; otherwise the Rn property supplies the name.
+        /// An explicit rn wins; otherwise the fixed "obfl" of the class meta is the name.
         /// </summary>
-        public string MakeRn()
+        public override string MakeRn()
         {
             if(!String.IsNullOrEmpty(rn))
                 return rn;
             
-            string path = Rn;
+            string path = "obfl";
             return path;
             
         }

@@ -140,8 +140,8 @@ namespace Calranex.Aci {
         // There is no component defined as Naming Property for this object. 
         // Hence the RN won't contain any place holders. 
         public override string MakeRn() {
-            // Returns the literal text "None" as the relative name.
-            return String.Format("None");
+            // Returns the fixed relative name of the class meta.
+            return String.Format("rtresLbPol");
         }
         //<summary>
         //Returns the parent distinguished name

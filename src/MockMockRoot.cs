@@ -279,10 +279,9 @@ public class MockMockRoot : ManagedObject {
 	[System.ComponentModel.Browsable(false)]
 
  	
- 	public new string MakeRn() {
-		// This class has an empty relative name and hides the base member instead of overriding
-		// it, so a call made through the base type does not reach this method.
-		StringBuilder rn = new StringBuilder();
+ 	public override string MakeRn() {
+		// The relative name is the fixed "mockroot" of the class meta.
+		StringBuilder rn = new StringBuilder("mockroot");
 		return rn.ToString();
 	}
 

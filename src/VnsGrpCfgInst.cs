@@ -216,7 +216,7 @@ namespace Calranex.Aci {
 		// To get relative name for this class.
 		public  override string MakeRn() {
 			// Fixed rn: this object has no naming property, so there is at most one per parent.
-			return string.Format("vnsGrpCfgInst");
+			return string.Format("grpCfgInst");
 		}
 		public string MakePDn() {
 			return string.Format("None");

@@ -290,11 +290,11 @@ namespace Calranex.Aci
 
 
         /// <summary>
-        /// Always returns the text "None"; the relative name comes from the fixed metadata instead.
+        /// Returns the fixed relative name of the class meta.
         /// </summary>
         public override string MakeRn()
         {
-            return string.Format("None");
+            return string.Format("rtscopeToTerm");
         }
 
         public string MakePDn()

@@ -151,9 +151,8 @@ namespace Calranex.Aci
         public override string MakeRn()
         {
           
-            // With no naming property the relative name is empty, and the rn written out then
-            // falls back to the tail of dn.
-            return "";
+            // With no naming property the relative name is the fixed rn of the class meta.
+            return "rtConnectionInstConns";
         }
 
         public string MakePDn()

@@ -143,9 +143,8 @@ namespace Calranex.Aci
         public override string MakeRn()
         {
           
-            // With no naming property the relative name is empty, so the rn written out falls back
-            // to the tail of dn.
-            return "";
+            // With no naming property the relative name is the fixed rn of the class meta.
+            return "rtdefaultScopeToTerm";
         }
 
         public string MakePDn()

@@ -57,6 +57,9 @@ namespace Calranex.Aci.Tests {
 				if (o.GetType() != type || Utils.FindMoMetaByXmlTag(meta.XmlTag) != meta || Utils.FindMoMetaByClassId(meta.ClassId) == null) {
 					failed.Add(type.FullName + " (" + meta.XmlTag + " gives " + o.GetType().FullName + ")");
 				}
+				if (o is ManagedObject mo && !meta.Rn.Contains("{") && type.GetMethod("MakeRn", Type.EmptyTypes).DeclaringType != typeof(ManagedObject) && mo.Rn != meta.Rn) {
+					failed.Add(type.FullName + " (Rn " + mo.Rn + ", meta " + meta.Rn + ")");
+				}
 			}
 			Assert.True(failed.Count == 0, failed.Count + " classes: " + string.Join(", ", failed));
 		}
