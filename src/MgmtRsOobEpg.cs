@@ -141,8 +141,8 @@ namespace Calranex.Aci
 		/// </summary>
 		public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
 		{
-			// A clean object writes nothing in Dirty mode, not even its children, so a changed
-			// child under an unchanged parent is left out of the output.
+			// A clean object writes nothing in Dirty mode. IsDirty also counts dirty children, so
+			// a changed child under an unchanged parent is still written.
 			if (option == WriteXmlOption.Dirty && !this.IsDirty())
 				return;
 			w.WriteStartElement(localName);
