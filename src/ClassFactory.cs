@@ -7,11 +7,6 @@ using System.Collections.Generic;
 namespace Calranex.Aci {
     public static partial class ClassFactory {
         /// <summary>
-        /// Static, so one map is shared by all callers in the process.
-        /// </summary>
-        private static Dictionary<string, int> nameIndexes;
-
-        /// <summary>
         /// Class of each XML tag: Meta.XmlTag where the class has a Meta, else the tag its WriteXml writes.
         /// </summary>
         private static readonly Dictionary<string, Type> types = new Dictionary<string, Type>();
